@@ -812,4 +812,10 @@ public sealed partial class MainForm : Form
         ResetLicense();
         MessageBox.Show(StringTable.Get(-1386613298), StringTable.Get(-1386613457), MessageBoxButtons.OK);
     }
+    private void ResetLicense()
+    {
+        trackIT.Properties.Settings.Default.licenseType = StringTable.Get(-1386625943);
+        trackIT.Properties.Settings.Default.Save();
+        LoadLicenseInfo();
+    }
 }

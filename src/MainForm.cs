@@ -15,7 +15,7 @@ public sealed partial class MainForm : Form
     /// replaces it when a saved location exists. New=False means SQLite will not create the file,
     /// so opening fails if it is absent.
     /// </summary>
-    public String DatabasePath = string.Format(@"Data Source={0};Version=3;New=False;Compress=True", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @".trackIT_DTB\assetsdb.c_track"));
+    public String DatabasePath = string.Format(@"Data Source={0};Version=3;New=False;Compress=True", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @".trackIT_DTB/assetsdb.c_track"));
     public static String MySqlConnectionString = Settings.Default.trackItDbString;
     private string defaultFileName = StringTable.Get(-1386613277);
 
@@ -217,6 +217,7 @@ public sealed partial class MainForm : Form
     private TabControl settingsTabs;
     private TabPage generalTab;
     private TabPage displayTab;
+    private Label displayNoteLabel;
     private Panel displayPanel;
     private Label displayLabelA;
     private Label displayLabelB;
@@ -611,6 +612,45 @@ public sealed partial class MainForm : Form
         {
             MessageBox.Show(StringTable.Get(-1386614047), StringTable.Get(-1386614245), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
+    }
+
+    private void OnWebsiteLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        Process.Start(websiteLink.Text);
+    }
+
+    private void OnThemeChanged(object sender, EventArgs e)
+    {
+        statusPanel.Visible = themeBox.SelectedIndex == 0;
+        footerPanel.Visible = themeBox.SelectedIndex == 1;
+    }
+
+    private void OnDisplayButtonAClick(object sender, EventArgs e)
+    {
+        useLabelCheck.Checked = Settings.Default.useLabel;
+    }
+
+    private void OnDisplayButtonBClick(object sender, EventArgs e)
+    {
+        Settings.Default.useLabel = useLabelCheck.Checked;
+        Settings.Default.Save();
+    }
+
+    private void OnExitButtonClick(object sender, EventArgs e)
+    {
+        Application.Exit();
+    }
+
+    private void OnAboutGroupEnter(object sender, EventArgs e)
+    {
+    }
+
+    private void OnAboutPanelPaint(object sender, PaintEventArgs e)
+    {
+    }
+
+    private void OnOptionsTabClick(object sender, EventArgs e)
+    {
     }
     #endregion
 

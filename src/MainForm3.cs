@@ -240,7 +240,7 @@ public sealed class MainForm3 : Form
             {
                 SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
                 mySql.Open();
-                string Query = "INSERT INTO " + B + " (" + B + ") VALUE ( @" + B + " )";
+                string Query = "INSERT INTO " + B + " (" + B + ") VALUES ( @" + B + " )";
                 SQLiteCommand conn = new SQLiteCommand();
                 conn.Connection = mySql;
                 conn.CommandText = Query;
@@ -264,7 +264,7 @@ public sealed class MainForm3 : Form
             {
                 MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
                 mySql.Open();
-                string Query = "INSERT INTO " + B + " (" + B + ") VALUE ( @" + B + " )";
+                string Query = "INSERT INTO " + B + " (" + B + ") VALUES ( @" + B + " )";
                 MySqlCommand conn = new MySqlCommand();
                 conn.Connection = mySql;
                 conn.CommandText = Query;
