@@ -92,9 +92,9 @@ namespace trackIT {
             // server in mysqlConnectionString is used. Both branches build the same grid.
             if (Properties.Settings.Default.dbType == true) {
                 try {
-                    // The grid is bound to the empty table before Fill. Rows and renamed columns
-                    // then reach the grid through the BindingSource, so
-                    // dataGridView_Search.Columns is populated by the time the hiding code runs.
+                    // The grid is bound to the empty table before Fill, so a failed query leaves
+                    // it empty. Mono's grid takes its columns only when it is bound, so it is bound
+                    // again once the columns are renamed, before the hiding code runs.
                     BindingSource tableData = new BindingSource();
                     DataTable sqlData = new DataTable();
                     tableData.DataSource = sqlData;
@@ -125,6 +125,8 @@ namespace trackIT {
                     sqlData.Columns[8].ColumnName = "Ticket Status";
                     sqlData.Columns[9].ColumnName = "Site Email";
                     sqlData.Columns[10].ColumnName = "Fault";
+                    dataGridView_Search.DataSource = null;
+                    dataGridView_Search.DataSource = tableData;
 
                     // customColumns holds the unticked column names joined with no separator, as
                     // written by SaveSearchColumns, so each name is found by substring. The
@@ -202,6 +204,8 @@ namespace trackIT {
                     sqlData.Columns[8].ColumnName = "Ticket Status";
                     sqlData.Columns[9].ColumnName = "Site Email";
                     sqlData.Columns[10].ColumnName = "Fault";
+                    dataGridView_Search.DataSource = null;
+                    dataGridView_Search.DataSource = tableData;
 
                     string columnsToHides = Properties.Settings.Default.customColumns;
                     if (columnsToHides.Contains("Site POS")) { dataGridView_Search.Columns[2].Visible = false; }
@@ -234,16 +238,16 @@ namespace trackIT {
             string Search_Criteria = string.Empty;
 
             // The combo item text maps to a database column name. "Fault" maps to the column
-            // Faults.
-            if (comboBox_Field.GetItemText(comboBox_Field.SelectedItem) == "Ticket Number") {
+            // Faults. Text is empty when no item is selected (Mono's GetItemText(null) throws).
+            if (comboBox_Field.Text == "Ticket Number") {
                 Search_Criteria = "Ticket_Number";
-            } else if (comboBox_Field.GetItemText(comboBox_Field.SelectedItem) == "Site POS") {
+            } else if (comboBox_Field.Text == "Site POS") {
                 Search_Criteria = "Site_POS";
-            } else if (comboBox_Field.GetItemText(comboBox_Field.SelectedItem) == "Fault") {
+            } else if (comboBox_Field.Text == "Fault") {
                 Search_Criteria = "Faults";
-            } else if (comboBox_Field.GetItemText(comboBox_Field.SelectedItem) == "Ticket ID") {
+            } else if (comboBox_Field.Text == "Ticket ID") {
                 Search_Criteria = "Ticket_ID";
-            } else if (comboBox_Field.GetItemText(comboBox_Field.SelectedItem) == "Site Email") {
+            } else if (comboBox_Field.Text == "Site Email") {
                 Search_Criteria = "Site_Email";
             } else {
                 // This branch is reached only when no search field is selected. The message
@@ -290,6 +294,8 @@ namespace trackIT {
                     sqlData.Columns[8].ColumnName = "Ticket Status";
                     sqlData.Columns[9].ColumnName = "Site Email";
                     sqlData.Columns[10].ColumnName = "Fault";
+                    dataGridView_Search.DataSource = null;
+                    dataGridView_Search.DataSource = tableData;
 
                     string columnsToHides = Properties.Settings.Default.customColumns;
                     if (columnsToHides.Contains("Site POS")) {
@@ -362,6 +368,8 @@ namespace trackIT {
                     sqlData.Columns[8].ColumnName = "Ticket Status";
                     sqlData.Columns[9].ColumnName = "Site Email";
                     sqlData.Columns[10].ColumnName = "Fault";
+                    dataGridView_Search.DataSource = null;
+                    dataGridView_Search.DataSource = tableData;
 
                     string columnsToHides = Properties.Settings.Default.customColumns;
                     if (columnsToHides.Contains("Site POS")) {
@@ -607,7 +615,7 @@ namespace trackIT {
         /// even when nothing is selected, in which case it is an empty string.
         /// </summary>
         private void SaveOrderBy() {
-            string orderBy_Field = comboBox_orderBy.GetItemText(comboBox_orderBy.SelectedItem);
+            string orderBy_Field = comboBox_orderBy.Text;
             
             if (radioButton_Ascending.Checked == true) {
                 Properties.Settings.Default.orderDirection = "Ascending";
