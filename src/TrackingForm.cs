@@ -170,7 +170,7 @@ public sealed class TrackingForm : Form
 
     private void addStatusHistory()
     {
-        string status = comboBox4.GetItemText(comboBox4.SelectedItem);
+        string status = comboBox4.Text;
         DateTime dt = DateTime.Now;
         string time = string.Format("[{0}] {1}: Status set to {2}", dt.ToShortDateString(), dt.ToShortTimeString(), status);
         if (trackIT.Properties.Settings.Default.dbType == true)
@@ -1649,7 +1649,7 @@ public sealed class TrackingForm : Form
         LabelPrintForm lpf = new LabelPrintForm();
         lpf.ThirdText = textBox1.Text.ToString();
         lpf.FirstText = label5.Text.ToString();
-        lpf.FourthText = comboBox7.GetItemText(comboBox7.SelectedItem);
+        lpf.FourthText = comboBox7.Text;
         lpf.FifthText = textBox4.Text.ToString();
         lpf.SecondText = textBox9.Text.ToString();
         lpf.ShowDialog();

@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -29,7 +31,7 @@ internal static class Runner
         foreach (MethodInfo test in tests)
         {
             string name = test.DeclaringType.Name + "." + test.Name;
-            trackIT.Properties.Settings.Default.Reset();
+            ResetSettings();
             Ui.Start();
             try
             {
@@ -49,5 +51,16 @@ internal static class Runner
         }
         Console.WriteLine(passed + " passed, " + failed + " failed");
         return failed == 0 ? 0 : 1;
+    }
+
+    /// <summary>Each test starts from the settings' defaults (Mono's Settings.Reset() keeps saved values).</summary>
+    private static void ResetSettings()
+    {
+        trackIT.Properties.Settings settings = trackIT.Properties.Settings.Default;
+        foreach (SettingsProperty property in settings.Properties)
+        {
+            settings[property.Name] = TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString((string)property.DefaultValue);
+        }
+        settings.Save();
     }
 }

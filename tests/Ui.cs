@@ -17,7 +17,8 @@ internal static class Ui
     /// <summary>The exceptions that reached the message loop's handler (Mono catches a Load's there).</summary>
     public static readonly List<Exception> Errors = new List<Exception>();
 
-    private static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+    private static readonly Type MessageBoxForm = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
+    private static readonly List<KeyValuePair<Type, Action<Form>>> answers = new List<KeyValuePair<Type, Action<Form>>>();
     private static readonly HashSet<Form> seen = new HashSet<Form>();
     private static Timer timer;
 
@@ -45,15 +46,30 @@ internal static class Ui
         Application.DoEvents();
     }
 
-    /// <summary>Queues the answer for the next modal window that opens.</summary>
-    public static void Answer(Action<Form> answer)
+    /// <summary>Queues the answer for the next modal window of that type that opens; the window closes after it.</summary>
+    public static void Answer<T>(Action<T> answer) where T : Form
     {
-        answers.Enqueue(answer);
+        answers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), form =>
+        {
+            try
+            {
+                answer((T)form);
+            }
+            catch (Exception ex)
+            {
+                Errors.Add(ex);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }));
     }
 
+    /// <summary>Queues the answer for the next message box.</summary>
     public static void Answer(DialogResult result)
     {
-        Answer(form => form.DialogResult = result);
+        answers.Add(new KeyValuePair<Type, Action<Form>>(MessageBoxForm, form => form.DialogResult = result));
     }
 
     /// <summary>Shows a window as the program's start does, running its Load.</summary>
@@ -81,24 +97,30 @@ internal static class Ui
         return message != null ? (string)message.GetValue(form) : form.Text;
     }
 
+    /// <summary>
+    /// Answers the topmost modal window only: a window whose Load shows message boxes is answered
+    /// once they are gone.
+    /// </summary>
     private static void AnswerModalForms()
     {
-        foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+        Form form = Application.OpenForms.Cast<Form>().LastOrDefault(open => open.Modal && open.Visible);
+        if (form == null || !seen.Add(form))
         {
-            if (form.Modal && form.Visible && seen.Add(form))
-            {
-                Shown.Add(Text(form));
-                if (answers.Count > 0)
-                {
-                    // Posted rather than run inside the tick, so that the timer can answer the
-                    // windows that this answer opens in turn.
-                    form.BeginInvoke(answers.Dequeue(), form);
-                }
-                else
-                {
-                    form.DialogResult = DialogResult.OK;
-                }
-            }
+            return;
+        }
+
+        Shown.Add(Text(form));
+        int next = answers.FindIndex(answer => answer.Key == form.GetType());
+        if (next >= 0)
+        {
+            // Posted rather than run inside the tick, so that the timer can answer the windows
+            // that this answer opens in turn.
+            form.BeginInvoke(answers[next].Value, form);
+            answers.RemoveAt(next);
+        }
+        else
+        {
+            form.DialogResult = DialogResult.OK;
         }
     }
 }
