@@ -8,6 +8,11 @@ public class ProgramTests
     [Test]
     public void EachStartArgumentOpensItsWindow()
     {
+        // With no saved location each window opens its own default file, which the build made.
+        Ui.Show(Program.CreateForm(new[] { "tickets" }));
+        Ui.Show(Program.CreateForm(new[] { "categories" }));
+        Assert.Equal(0, Ui.Shown.Count);
+
         Db.Sqlite();
         Assert.Equal(typeof(trackIT.TrackListForm), Ui.Show(Program.CreateForm(new[] { "tickets" })).GetType());
         Assert.Equal(typeof(MainForm3), Ui.Show(Program.CreateForm(new[] { "categories" })).GetType());
