@@ -49,8 +49,9 @@ namespace MySql.Data.MySqlClient
 
         public void Import()
         {
-            MemoryStream dump = new MemoryStream(File.ReadAllBytes(ImportInfo.FileName));
-            if (dump.Length > 1 && dump.GetBuffer()[0] == 'P' && dump.GetBuffer()[1] == 'K')
+            byte[] file = File.ReadAllBytes(ImportInfo.FileName);
+            MemoryStream dump = new MemoryStream(file);
+            if (file.Length > 1 && file[0] == 'P' && file[1] == 'K')
             {
                 using (ZipArchive zip = new ZipArchive(dump, ZipArchiveMode.Read))
                 using (Stream entry = zip.Entries[0].Open())
