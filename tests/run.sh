@@ -6,4 +6,4 @@ cd "$(dirname "$0")/.."
 dotnet build tests/trackIT.Tests.csproj -nologo -v q
 export MONO_IOMAP=all
 export TRACKIT_MYSQL="${TRACKIT_MYSQL:-Server=127.0.0.1;Port=3306;Database=trackit;Uid=trackit;Pwd=trackit}"
-xvfb-run -a -s "-screen 0 1280x1024x24" mono tests/bin/Debug/net48/trackIT.Tests.exe "$@"
+timeout 1200 xvfb-run -a -s "-screen 0 1280x1024x24" mono tests/bin/Debug/net48/trackIT.Tests.exe "$@"
