@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -89,5 +90,18 @@ public class CategoriesTests
     public void UnlinkMySql()
     {
         Unlink(Db.MySql);
+    }
+
+    /// <summary>A database without the table: both loads end in the error box and a log line, the lists stay empty.</summary>
+    [Test]
+    public void MissingTableEndsInItsErrorBox()
+    {
+        trackIT.Properties.Settings.Default.dbLocation = Path.Combine(Path.GetTempPath(), "trackit-empty-" + Guid.NewGuid().ToString("N") + ".sqlite");
+        string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SQLerrorLog.txt");
+        File.Delete(log);
+        MainForm3 form = (MainForm3)Ui.Show(Program.CreateForm(new[] { "categories" }));
+        Assert.Equal("Load Categories/Type[SQlite-SQL Error]|Load Categories/Type[SQlite-SQL Error]", string.Join("|", Ui.Shown));
+        Assert.Equal(string.Empty, Items(form, "listCategories") + Items(form, "listSubCategories"));
+        Assert.Contains("no such table: Categories", File.ReadAllText(log));
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -144,5 +145,18 @@ public class TicketListTests
         Application.DoEvents();
         DataGridView grid = Ui.Get<DataGridView>(form, "dataGridView_Search");
         Assert.Equal("Firebrick,Gold,ForestGreen", string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(row => row.DefaultCellStyle.BackColor.Name)));
+    }
+
+    /// <summary>A database without the table: the load ends in the error box and a line in error.txt.</summary>
+    [Test]
+    public void MissingTableEndsInItsErrorBox()
+    {
+        trackIT.Properties.Settings.Default.dbLocation = Path.Combine(Path.GetTempPath(), "trackit-empty-" + Guid.NewGuid().ToString("N") + ".sqlite");
+        string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "error.txt");
+        File.Delete(log);
+        TrackListForm form = Reopen();
+        Assert.Equal("Unable to complete operation - see Log File", string.Join("|", Ui.Shown));
+        Assert.Equal(string.Empty, Ids(form));
+        Assert.Contains("no such table: tbl_ticket", File.ReadAllText(log));
     }
 }
