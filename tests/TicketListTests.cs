@@ -93,6 +93,18 @@ public class TicketListTests
         Assert.True(Ui.Get<RadioButton>(form, "radioButton_Ascending").Checked, "Ascending is read back");
         Ui.Click(form, "button_Cancel");
         Assert.True(!Ui.Get<Panel>(form, "SearchSettings").Visible, "Cancel closes the panel");
+
+        // Saved with no order field: the stored order stays, and the next start opens with it.
+        Ui.Click(form, "button_Settings");
+        Ui.Get<ComboBox>(form, "comboBox_orderBy").SelectedIndex = -1;
+        Ui.Get<RadioButton>(form, "radioButton_Descending").Checked = true;
+        Ui.Click(form, "button_Save");
+        trackIT.Properties.Settings.Default.Reload();
+        Assert.Equal("Site POS", trackIT.Properties.Settings.Default.orderBy);
+        Assert.Equal("Ascending", trackIT.Properties.Settings.Default.orderDirection);
+        form = Reopen();
+        Assert.Equal("4,1,2", Ids(form));
+        Assert.True(!Ui.Get<DataGridView>(form, "dataGridView_Search").Columns[10].Visible, "Fault stays hidden");
     }
 
     [Test]
@@ -119,7 +131,7 @@ public class TicketListTests
         SettingsSavedAndApplied(Db.MySql);
     }
 
-    /// <summary>No search field asks for one; no order field saves none.</summary>
+    /// <summary>No search text or no search field asks for it.</summary>
     [Test]
     public void NothingChosen()
     {
@@ -129,11 +141,6 @@ public class TicketListTests
         Ui.Click(form, "button_Search");
         Assert.Equal("Please enter search critera text|Please select search critera text", string.Join("|", Ui.Shown));
         Assert.Equal("4,2,1", Ids(form));
-
-        Ui.Click(form, "button_Settings");
-        Ui.Click(form, "button_Save");
-        Assert.Equal(string.Empty, trackIT.Properties.Settings.Default.orderBy);
-        Assert.Equal("Descending", trackIT.Properties.Settings.Default.orderDirection);
     }
 
     /// <summary>Each row takes its colour from the "Site Telephone" column; any value holding "Closed" is Firebrick.</summary>

@@ -611,11 +611,15 @@ namespace trackIT {
         }
 
         /// <summary>
-        /// If neither radio button is checked, the stored direction is kept. The field is saved
-        /// even when nothing is selected, in which case it is an empty string.
+        /// If neither radio button is checked, the stored direction is kept. When no field is
+        /// selected, the stored field and direction are both kept.
         /// </summary>
         private void SaveOrderBy() {
             string orderBy_Field = comboBox_orderBy.Text;
+
+            if (orderBy_Field == string.Empty) {
+                return;
+            }
             
             if (radioButton_Ascending.Checked == true) {
                 Properties.Settings.Default.orderDirection = "Ascending";
