@@ -137,12 +137,12 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
+                using SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
                 mySql.Open();
                 // Rows with an empty Categories value are left out, so rows that hold only a
                 // subcategory add nothing to this list.
                 string selectCommand = @"SELECT Categories FROM Categories WHERE Categories != '' ORDER BY Categories";
-                SQLiteCommand conn = new SQLiteCommand(selectCommand, mySql);
+                using SQLiteCommand conn = new SQLiteCommand(selectCommand, mySql);
                 using (SQLiteDataReader dr = conn.ExecuteReader())
                 {
                     while (dr.Read())
@@ -161,7 +161,7 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
+                using MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
                 mySql.Open();
                 string selectCommand = @"SELECT Categories FROM Categories WHERE Categories != '' ORDER BY Categories";
                 MySqlCommand conn = new MySqlCommand(selectCommand, mySql);
@@ -187,12 +187,12 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
+                using SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
                 mySql.Open();
                 // Rows whose subCategories is empty are left out, so an unlinked row drops out of
                 // this list while its category stays in the other.
                 string selectCommand = @"SELECT subCategories FROM Categories WHERE subCategories != '' ORDER BY subCategories";
-                SQLiteCommand conn = new SQLiteCommand(selectCommand, mySql);
+                using SQLiteCommand conn = new SQLiteCommand(selectCommand, mySql);
                 using (SQLiteDataReader dr = conn.ExecuteReader())
                 {
                     while (dr.Read())
@@ -211,7 +211,7 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
+                using MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
                 mySql.Open();
                 string selectCommand = @"SELECT subCategories FROM Categories WHERE subCategories != '' ORDER BY subCategories";
                 MySqlCommand conn = new MySqlCommand(selectCommand, mySql);
@@ -238,10 +238,10 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
+                using SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
                 mySql.Open();
                 string Query = "INSERT INTO " + B + " (" + B + ") VALUES ( @" + B + " )";
-                SQLiteCommand conn = new SQLiteCommand();
+                using SQLiteCommand conn = new SQLiteCommand();
                 conn.Connection = mySql;
                 conn.CommandText = Query;
                 conn.Parameters.AddWithValue("@" + B + "", A);
@@ -262,7 +262,7 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
+                using MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
                 mySql.Open();
                 string Query = "INSERT INTO " + B + " (" + B + ") VALUES ( @" + B + " )";
                 MySqlCommand conn = new MySqlCommand();
@@ -306,12 +306,12 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
+                using SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
                 mySql.Open();
                 // The whole row is deleted, so a matching row leaves both lists. That is why both
                 // lists are reloaded after it.
                 string Query = string.Format(@"DELETE FROM Categories WHERE {0} = @selectedEntry", C);
-                SQLiteCommand conn = new SQLiteCommand();
+                using SQLiteCommand conn = new SQLiteCommand();
                 conn.Connection = mySql;
                 conn.CommandText = Query;
                 conn.Parameters.AddWithValue("@selectedEntry", B);
@@ -329,7 +329,7 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
+                using MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
                 mySql.Open();
                 string Query = string.Format(@"DELETE FROM Categories WHERE {0} = @selectedEntry", C);
                 MySqlCommand conn = new MySqlCommand();
@@ -351,8 +351,8 @@ public sealed class MainForm3 : Form
         loadSubCategories();
     }
     /// <summary>
-    /// The list argument picks both the list whose selection is read and the column to match.
-    /// Column C is the opposite column to the list, unlike in removeFromCategory.
+    /// The list argument picks both the list whose selection is read and the column to match,
+    /// as in removeFromCategory.
     /// </summary>
     private void unlinkCategory(string list)
     {
@@ -360,25 +360,24 @@ public sealed class MainForm3 : Form
         string B = string.Empty;
         if (list == "Categories")
         {
-            C = @"subCategories";
+            C = @"Categories";
             B = listCategories.SelectedItem.ToString();
         }
         if (list == "subCategories")
         {
-            C = @"Categories";
+            C = @"subCategories";
             B = listSubCategories.SelectedItem.ToString();
         }
         if (Settings.Default.dbType)
         {
             try
             {
-                SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
+                using SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
                 mySql.Open();
                 // Only subCategories is blanked, never Categories, so the row itself is kept. With
-                // list "Categories", C is subCategories, so the match is on rows whose
-                // subCategories equals the selected category name.
+                // list "Categories", the match is on the rows of the selected category.
                 string Query = string.Format(@"UPDATE Categories SET subCategories = '' WHERE {0} = @selectedEntry", C);
-                SQLiteCommand conn = new SQLiteCommand();
+                using SQLiteCommand conn = new SQLiteCommand();
                 conn.Connection = mySql;
                 conn.CommandText = Query;
                 conn.Parameters.AddWithValue("@selectedEntry", B);
@@ -397,7 +396,7 @@ public sealed class MainForm3 : Form
             try
             {
 
-                MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
+                using MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
                 mySql.Open();
                 string Query = string.Format(@"UPDATE Categories SET subCategories = '' WHERE {0} = @selectedEntry", C);
                 MySqlCommand conn = new MySqlCommand();

@@ -57,13 +57,13 @@ public class CategoriesTests
         }
         Assert.Equal(4, Ui.Shown.Count(text => text == "Please select an item to edit it"));
 
-        // Unlinking blanks the subcategory of the rows whose opposite column holds the selection.
+        // Unlinking blanks the subcategory of the rows whose column of that list holds the selection.
         Select(form, "listCategories", "Hardware");
         Ui.Click(form, "bUnlinkCat");
-        Assert.Equal("Cables,Laptops,Patch leads", Items(form, "listSubCategories"));
+        Assert.Equal("Cables,Hardware,Patch leads", Items(form, "listSubCategories"));
         Select(form, "listSubCategories", "Cables");
         Ui.Click(form, "bUnlinkSubCat");
-        Assert.Equal("Cables,Laptops", Items(form, "listSubCategories"));
+        Assert.Equal("Hardware,Patch leads", Items(form, "listSubCategories"));
         Assert.Equal("Cables,Hardware,Network,Software", Items(form, "listCategories"));
         Assert.Equal(5, Db.Query("SELECT * FROM Categories").Rows.Count);
     }
