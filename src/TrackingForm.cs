@@ -119,7 +119,6 @@ public sealed class TrackingForm : Form
         }
 
         textBox1.Focus();
-        setStatusColor();
         getItemnsTable();
         getCategoryTable();
         getStatusList();
@@ -127,8 +126,10 @@ public sealed class TrackingForm : Form
         getAssignedTech();
         getAssignedITOfficer();
         getReceiptRecord();
+        setStatusColor();
         getPayments();
         getCustomerGroupTable();
+        comboBox4.SelectedIndex = comboBox4.FindStringExact(label17.Text);
         fillPrinterInstalled();
         changeCurrency();
     }
@@ -150,7 +151,10 @@ public sealed class TrackingForm : Form
     private void processTicket(object sender, EventArgs e)
     {
         toUpperCase();
-        update();
+        if (!update())
+        {
+            return;
+        }
         setStatusColor();
 
         if (PreviousNote.Contains("No Payment History:") == true)
@@ -350,6 +354,7 @@ public sealed class TrackingForm : Form
                         label15.Text = read[24].ToString();
                         label16.Text = read[25].ToString();
                         textBox7.Text = read[26].ToString();
+                        textBox6.Text = read[29].ToString();
 
                         int index = comboBox4.FindStringExact(read[22].ToString());
                         comboBox4.SelectedIndex = index;
@@ -404,6 +409,11 @@ public sealed class TrackingForm : Form
                         {
                             checkBox6.CheckState = CheckState.Checked;
                         }
+
+                        if (read[28].ToString() == "True")
+                        {
+                            checkBox7.CheckState = CheckState.Checked;
+                        }
                     }
                 cn.Close();
             }
@@ -418,14 +428,23 @@ public sealed class TrackingForm : Form
         checkStatus();
     }
 
-    private void update()
+    private bool update()
     {
-        Convert.ToInt32(textBox1.Text);
-        string groupName = comboBox13.GetItemText(comboBox13.SelectedItem);
-        string customerName = comboBox2.GetItemText(comboBox2.SelectedItem);
+        try
+        {
+            Convert.ToInt32(textBox1.Text);
+        }
+        catch (FormatException fe)
+        {
+            MessageBox.Show("Error has Occured check log", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            checkLog(fe.Message);
+            return false;
+        }
+        string groupName = comboBox13.Text;
+        string customerName = comboBox2.Text;
         string itemName = textBox2.Text.ToString();
-        string category = comboBox1.GetItemText(comboBox1.SelectedItem);
-        string receiveby = comboBox11.GetItemText(comboBox11.SelectedItem);
+        string category = comboBox1.Text;
+        string receiveby = comboBox11.Text;
         int warranty = 0;
         string issue = richTextBox1.Text.ToString();
         int rma = 0;
@@ -435,12 +454,12 @@ public sealed class TrackingForm : Form
         int touched = 0;
         int forDiagnostics = 0;
         string accessories = textBox3.Text.ToString();
-        string technicianName = comboBox7.GetItemText(comboBox7.SelectedItem);
+        string technicianName = comboBox7.Text;
         string partExchange = textBox4.Text.ToString();
-        string itemGroup = comboBox6.GetItemText(comboBox6.SelectedItem);
+        string itemGroup = comboBox6.Text;
         string snlocked = richTextBox5.Text.ToString();
         string unlockDetails = textBox5.Text.ToString();
-        string assignedTech = comboBox10.GetItemText(comboBox10.SelectedItem);
+        string assignedTech = comboBox10.Text;
 
         Thread.CurrentThread.CurrentCulture = new CultureInfo(trackIT.Properties.Settings.Default.dateFormat);
         System.DateTime dt = System.DateTime.Now;
@@ -489,9 +508,9 @@ public sealed class TrackingForm : Form
             try
             {
                 string sql = string.Format(StringTable.Get(-1386672603), RecordKey);
-                SQLiteConnection cn = new SQLiteConnection(DatabasePath);
+                using SQLiteConnection cn = new SQLiteConnection(DatabasePath);
                 cn.Open();
-                SQLiteCommand cmd = new SQLiteCommand();
+                using SQLiteCommand cmd = new SQLiteCommand();
                 cmd.Connection = cn;
                 cmd.CommandText = sql;
                 cmd.Parameters.AddWithValue(StringTable.Get(-1386672898), groupName);
@@ -525,6 +544,7 @@ public sealed class TrackingForm : Form
             {
                 MessageBox.Show("Error has Occured check log", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 checkLog(seq.Message);
+                return false;
             }
         }
 
@@ -533,7 +553,7 @@ public sealed class TrackingForm : Form
             try
             {
                 string sql = string.Format(StringTable.Get(-1386672603), RecordKey);
-                MySqlConnection cn = new MySqlConnection(MySqlConnectionString);
+                using MySqlConnection cn = new MySqlConnection(MySqlConnectionString);
                 cn.Open();
                 MySqlCommand cmd = new MySqlCommand();
                 cmd.Connection = cn;
@@ -569,8 +589,11 @@ public sealed class TrackingForm : Form
             {
                 MessageBox.Show("Error has Occured check log", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 checkLog(mse.Message);
+                return false;
             }
         }
+
+        return true;
     }
 
     private void checkStatus()
@@ -1391,7 +1414,7 @@ public sealed class TrackingForm : Form
 
     private void printPage(object sender, PrintPageEventArgs e)
     {
-        Metafile pageImage = new Metafile(streams[currentPageIndex]);
+        using Metafile pageImage = new Metafile(streams[currentPageIndex]);
         e.Graphics.DrawImage(pageImage, e.PageBounds);
         currentPageIndex++;
         e.HasMorePages = currentPageIndex < streams.Count;

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using trackIT;
@@ -61,7 +62,42 @@ public class TicketEditorTests
         TrackListForm list = (TrackListForm)Ui.Show(Program.CreateForm(new[] { "tickets" }));
         Ui.Click(list, "button_View");
         Ui.Click(list, "button_Edit");
+        // A double-click on a column header (row -1) finds no row to open. Mono's grid raises no
+        // event for a header, so the handler gets the one that Windows raises.
+        typeof(TrackListForm).GetMethod("DataGridView_Search_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(list, new object[] { Ui.Get<DataGridView>(list, "dataGridView_Search"), new DataGridViewCellEventArgs(2, -1) });
         Assert.Equal("Please select ticket to edit|Please select ticket to delete", string.Join("|", Ui.Shown));
+    }
+
+    /// <summary>
+    /// Save refuses an item code that is not a number, then stops at the editor's hidden SQL: both
+    /// end in the error box and the log, and the failed save leaves no handle on the database file.
+    /// </summary>
+    [Test]
+    public void FailedSaveEndsInItsErrorBox()
+    {
+        TrackListForm list = OpenList(Db.Sqlite);
+        string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "trackIT.log");
+        File.Delete(log);
+        int before = -1, after = -1;
+        Edit(list, "2", editor =>
+        {
+            Ui.Click(editor, "button10");
+            // The item code box is read-only and the hidden load leaves it empty: a loaded code.
+            Ui.Get<TextBox>(editor, "textBox1").Text = "5";
+            before = OpenHandles(trackIT.Properties.Settings.Default.dbLocation);
+            Ui.Click(editor, "button10");
+            after = OpenHandles(trackIT.Properties.Settings.Default.dbLocation);
+        });
+        Assert.Equal(string.Empty, string.Join("|", Ui.Errors));
+        Assert.Contains("Input string was not in a correct format", File.ReadAllText(log));
+        Assert.Equal(before, after);
+    }
+
+    private static int OpenHandles(string file)
+    {
+        Process find = Process.Start(new ProcessStartInfo("find", "/proc/" + Process.GetCurrentProcess().Id + "/fd -lname \"" + file + "\"") { RedirectStandardOutput = true, UseShellExecute = false });
+        return find.StandardOutput.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Length;
     }
 
     /// <summary>

@@ -100,12 +100,12 @@ namespace trackIT {
                     tableData.DataSource = sqlData;
                     dataGridView_Search.DataSource = tableData;
 
-                    SQLiteConnection sqlConnect = new SQLiteConnection(sqliteDbPath);
+                    using SQLiteConnection sqlConnect = new SQLiteConnection(sqliteDbPath);
                     sqlConnect.Open();
                     // Only tickets whose status is not "Closed" are listed, capped at 10000 rows.
                     string selectQuery = string.Format("SELECT * FROM tbl_ticket WHERE Ticket_CurrentStatus != '{0}' ORDER BY Ticket_hNumber DESC LIMIT 10000;", "Closed");
                     SQLiteCommand sqlCommand = new SQLiteCommand(selectQuery, sqlConnect);
-                    SQLiteDataAdapter sqlAdapter = new SQLiteDataAdapter();
+                    using SQLiteDataAdapter sqlAdapter = new SQLiteDataAdapter();
                     sqlAdapter.SelectCommand = new SQLiteCommand(selectQuery, sqlConnect);
                     sqlAdapter.Fill(sqlData);
                     sqlAdapter.Update(sqlData);
@@ -183,7 +183,7 @@ namespace trackIT {
                     tableData.DataSource = sqlData;
                     dataGridView_Search.DataSource = tableData;
 
-                    MySqlConnection sqlConnect = new MySqlConnection(mysqlConnectionString);
+                    using MySqlConnection sqlConnect = new MySqlConnection(mysqlConnectionString);
                     sqlConnect.Open();
                     string selectQuery = string.Format("SELECT * FROM tbl_ticket WHERE Ticket_CurrentStatus != '{0}' ORDER BY Ticket_hNumber DESC LIMIT 10000;", "Closed");
                     MySqlCommand sqlCommand = new MySqlCommand(selectQuery, sqlConnect);
@@ -268,7 +268,7 @@ namespace trackIT {
                     tableData.DataSource = sqlData;
                     dataGridView_Search.DataSource = tableData;
 
-                    SQLiteConnection sqlConnect = new SQLiteConnection(sqliteDbPath);
+                    using SQLiteConnection sqlConnect = new SQLiteConnection(sqliteDbPath);
                     sqlConnect.Open();
                     // Search_Criteria comes only from the fixed mapping above, so the column name
                     // placed in the SQL is always one of five known names. The user's text goes in
@@ -276,7 +276,7 @@ namespace trackIT {
                     // For example, "12" matches "A1234". Empty text matches every non-closed row.
                     string selectQuery = string.Format("SELECT * FROM tbl_ticket WHERE {0} LIKE @search AND Ticket_CurrentStatus != '{1}' ORDER BY Ticket_hNumber DESC LIMIT 10000;", Search_Criteria, "Closed");
                     SQLiteCommand sqlCommand = new SQLiteCommand(selectQuery, sqlConnect);
-                    SQLiteDataAdapter sqlAdapter = new SQLiteDataAdapter();
+                    using SQLiteDataAdapter sqlAdapter = new SQLiteDataAdapter();
                     sqlAdapter.SelectCommand = new SQLiteCommand(selectQuery, sqlConnect);
                     sqlAdapter.SelectCommand.Parameters.AddWithValue("@search", "%" + Search_For + "%");
                     sqlAdapter.Fill(sqlData);
@@ -346,7 +346,7 @@ namespace trackIT {
                     tableData.DataSource = sqlData;
                     dataGridView_Search.DataSource = tableData;
 
-                    MySqlConnection sqlConnect = new MySqlConnection(mysqlConnectionString);
+                    using MySqlConnection sqlConnect = new MySqlConnection(mysqlConnectionString);
                     sqlConnect.Open();
                     string sqlSelect = string.Format("SELECT * FROM tbl_ticket WHERE {0} LIKE @search AND Ticket_CurrentStatus != 'Closed' ORDER BY Ticket_hNumber DESC LIMIT 10000;", Search_Criteria);
                     MySqlCommand sqlCommand = new MySqlCommand(sqlSelect, sqlConnect);
@@ -417,7 +417,10 @@ namespace trackIT {
 
         private void DataGridView_Search_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
             // A double-click opens the same editor as Edit Ticket, keyed by Ticket ID, and then
-            // reloads the list.
+            // reloads the list. A header double-click on an empty list has no row to open.
+            if (dataGridView_Search.SelectedRows.Count == 0) {
+                return;
+            }
             string Ticket_Number = dataGridView_Search.SelectedRows[0].Cells[0].Value.ToString();
 
             TrackingForm DA = new TrackingForm();
