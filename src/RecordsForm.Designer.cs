@@ -105,6 +105,7 @@ using System.ComponentModel;
             else
             {
                 MessageBox.Show(StringTable.cfj(-1386611430), StringTable.cfj(-1386611329), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
             }
             
             if(trackIT.Properties.Settings.Default.dbType)
@@ -115,11 +116,11 @@ using System.ComponentModel;
                     DataTable lookupsDataTable = new DataTable();
                     lookupsBS.DataSource = lookupsDataTable;
                     recordsGridView.DataSource = lookupsBS;
-                    SQLiteConnection lookupsConnection = new SQLiteConnection(ConnectionString);
+                    using SQLiteConnection lookupsConnection = new SQLiteConnection(ConnectionString);
                     lookupsConnection.Open();
                     string lookupsSql = string.Format(StringTable.cfj(-1386660763), lookupsType, EscapeSqlite(lookupsSearchString));
                     SQLiteCommand lookupsCommand = new SQLiteCommand(lookupsSql, lookupsConnection);
-                    SQLiteDataAdapter lookupsDataAdapter = new SQLiteDataAdapter();
+                    using SQLiteDataAdapter lookupsDataAdapter = new SQLiteDataAdapter();
                     lookupsDataAdapter.SelectCommand = new SQLiteCommand(lookupsSql, lookupsConnection);
                     lookupsDataAdapter.Fill(lookupsDataTable);
                     lookupsDataAdapter.Update(lookupsDataTable);
@@ -142,7 +143,7 @@ using System.ComponentModel;
                     DataTable lookupsDataTable = new DataTable();
                     lookupsBS.DataSource = lookupsDataTable;
                     recordsGridView.DataSource = lookupsBS;
-                    MySql.Data.MySqlClient.MySqlConnection lookupsConnection = new MySql.Data.MySqlClient.MySqlConnection(MySqlConnectionString);
+                    using MySql.Data.MySqlClient.MySqlConnection lookupsConnection = new MySql.Data.MySqlClient.MySqlConnection(MySqlConnectionString);
                     lookupsConnection.Open();
                     string lookupsSql = string.Format(StringTable.cfj(-1386660763), lookupsType, EscapeMySql(lookupsSearchString));
                     MySql.Data.MySqlClient.MySqlCommand lookupsCommand = new MySql.Data.MySqlClient.MySqlCommand(lookupsSql, lookupsConnection);
@@ -170,7 +171,7 @@ using System.ComponentModel;
             string selectedRowDescription = string.Empty;
             string selectedRowCategory = string.Empty;
             
-            if(recordsGridView.Rows.Count == 0)
+            if(recordsGridView.SelectedRows.Count == 0)
             {
                 MessageBox.Show(StringTable.cfj(-1386618697), StringTable.cfj(-1386618729), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -195,11 +196,11 @@ using System.ComponentModel;
                     DataTable lookupsDataTable = new DataTable();
                     lookupsBS.DataSource = lookupsDataTable;
                     recordsGridView.DataSource = lookupsBS;
-                    SQLiteConnection lookupsConnection = new SQLiteConnection(ConnectionString);
+                    using SQLiteConnection lookupsConnection = new SQLiteConnection(ConnectionString);
                     lookupsConnection.Open();
                     string lookupsSql = StringTable.cfj(-1386660985);
                     SQLiteCommand lookupsCommand = new SQLiteCommand(lookupsSql, lookupsConnection);
-                    SQLiteDataAdapter lookupsDataAdapter = new SQLiteDataAdapter();
+                    using SQLiteDataAdapter lookupsDataAdapter = new SQLiteDataAdapter();
                     lookupsDataAdapter.SelectCommand = new SQLiteCommand(lookupsSql, lookupsConnection);
                     lookupsDataAdapter.Fill(lookupsDataTable);
                     lookupsDataAdapter.Update(lookupsDataTable);
@@ -223,7 +224,7 @@ using System.ComponentModel;
                     DataTable lookupsDataTable = new DataTable();
                     lookupsBS.DataSource = lookupsDataTable;
                     recordsGridView.DataSource = lookupsBS;
-                    MySql.Data.MySqlClient.MySqlConnection lookupsConnection = new MySql.Data.MySqlClient.MySqlConnection(MySqlConnectionString);
+                    using MySql.Data.MySqlClient.MySqlConnection lookupsConnection = new MySql.Data.MySqlClient.MySqlConnection(MySqlConnectionString);
                     lookupsConnection.Open();
                     string lookupsSql = StringTable.cfj(-1386660985);
                     MySql.Data.MySqlClient.MySqlCommand lookupsCommand = new MySql.Data.MySqlClient.MySqlCommand(lookupsSql, lookupsConnection);
@@ -255,11 +256,11 @@ using System.ComponentModel;
                     DataTable lookupsDataTable = new DataTable();
                     lookupsBS.DataSource = lookupsDataTable;
                     recordsGridView.DataSource = lookupsBS;
-                    SQLiteConnection lookupsConnection = new SQLiteConnection(ConnectionString);
+                    using SQLiteConnection lookupsConnection = new SQLiteConnection(ConnectionString);
                     lookupsConnection.Open();
                     string lookupsSql = string.Format(StringTable.cfj(-1386660909), EscapeSqlite(FilterText));
                     SQLiteCommand lookupsCommand = new SQLiteCommand(lookupsSql, lookupsConnection);
-                    SQLiteDataAdapter lookupsDataAdapter = new SQLiteDataAdapter();
+                    using SQLiteDataAdapter lookupsDataAdapter = new SQLiteDataAdapter();
                     lookupsDataAdapter.SelectCommand = new SQLiteCommand(lookupsSql, lookupsConnection);
                     lookupsDataAdapter.Fill(lookupsDataTable);
                     lookupsDataAdapter.Update(lookupsDataTable);
@@ -282,7 +283,7 @@ using System.ComponentModel;
                     DataTable lookupsDataTable = new DataTable();
                     lookupsBS.DataSource = lookupsDataTable;
                     recordsGridView.DataSource = lookupsBS;
-                    MySql.Data.MySqlClient.MySqlConnection lookupsConnection = new MySql.Data.MySqlClient.MySqlConnection(MySqlConnectionString);
+                    using MySql.Data.MySqlClient.MySqlConnection lookupsConnection = new MySql.Data.MySqlClient.MySqlConnection(MySqlConnectionString);
                     lookupsConnection.Open();
                     string lookupsSql = string.Format(StringTable.cfj(-1386660909), EscapeMySql(FilterText));
                     MySql.Data.MySqlClient.MySqlCommand lookupsCommand = new MySql.Data.MySqlClient.MySqlCommand(lookupsSql, lookupsConnection);
@@ -308,7 +309,7 @@ using System.ComponentModel;
         {
             string selectedRowName = string.Empty;
             
-            if(recordsGridView.Rows.Count == 0)
+            if(recordsGridView.SelectedRows.Count == 0)
             {
                 MessageBox.Show(StringTable.cfj(-1386618697), StringTable.cfj(-1386618729), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
