@@ -21,10 +21,10 @@ public sealed partial class MainForm : Form
 		{
 			try
 			{
-				SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
+				using SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
 				myConn.Open();
 				string sqlstr = StringTable.cfj(-1386614670);
-				SQLiteCommand cmd = new SQLiteCommand(sqlstr, myConn);
+				using SQLiteCommand cmd = new SQLiteCommand(sqlstr, myConn);
 				using (SQLiteDataReader dr = cmd.ExecuteReader())
 				{
 					while (dr.Read())
@@ -48,7 +48,7 @@ public sealed partial class MainForm : Form
 		{
 			try
 			{
-				MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
+				using MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
 				myConn.Open();
 				string sqlstr = StringTable.cfj(-1386614670);
 				MySqlCommand cmd = new MySqlCommand(sqlstr, myConn);
@@ -134,11 +134,11 @@ public sealed partial class MainForm : Form
 				DataTable dt = new DataTable();
 				bindingSource1.DataSource = dt;
 				this.RecordsGrid.DataSource = bindingSource1;
-				SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
+				using SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
 				myConn.Open();
 				string sqlstr = StringTable.cfj(-1386623075);
 				new SQLiteCommand(sqlstr, myConn);
-				var da = new SQLiteDataAdapter();
+				using var da = new SQLiteDataAdapter();
 				da.SelectCommand = new SQLiteCommand(sqlstr, myConn);
 				da.Fill(dt);
 				da.Update(dt);
@@ -164,7 +164,7 @@ public sealed partial class MainForm : Form
 				DataTable dt = new DataTable();
 				bindingSource1.DataSource = dt;
 				this.RecordsGrid.DataSource = bindingSource1;
-				MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
+				using MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
 				myConn.Open();
 				string sqlstr = StringTable.cfj(-1386623075);
 				new MySqlCommand(sqlstr, myConn);
@@ -190,16 +190,16 @@ public sealed partial class MainForm : Form
 	private void AddEntry()
 	{
 		//data validation
-		if(EntryInputBox.Text != null)
+		if(EntryInputBox.Text != string.Empty)
 		{
 			if(Settings.Default.dbType)
 			{
 				try
 				{
-					SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
+					using SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
 					myConn.Open();
 					string sqlstr = StringTable.cfj(-1386623231);
-					SQLiteCommand cmd = new SQLiteCommand();
+					using SQLiteCommand cmd = new SQLiteCommand();
 					cmd.Connection = myConn;
 					cmd.CommandText = sqlstr;
 					// The input is bound as a parameter, so quotes in it need no escaping here,
@@ -221,7 +221,7 @@ public sealed partial class MainForm : Form
 			{
 				try
 				{
-					MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
+					using MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
 					myConn.Open();
 					string sqlstr = StringTable.cfj(-1386623231);
 					MySqlCommand cmd = new MySqlCommand();
@@ -255,12 +255,12 @@ public sealed partial class MainForm : Form
 			{
 				try
 				{
-					SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
+					using SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
 					myConn.Open();
 					// The value is spliced into the SQL text. For SQLite an embedded quote is
 					// doubled, so O'Brien becomes O''Brien and stays inside the string literal.
 					string sqlstr = String.Format(StringTable.cfj(-1386623166), statementValue.Replace("'", "''"));
-					SQLiteCommand cmd = new SQLiteCommand();
+					using SQLiteCommand cmd = new SQLiteCommand();
 					cmd.Connection = myConn;
 					cmd.CommandText = sqlstr;
 					cmd.ExecuteNonQuery();
@@ -277,7 +277,7 @@ public sealed partial class MainForm : Form
 			{
 				try
 				{
-					MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
+					using MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
 					myConn.Open();
 					// MySQL uses its own escaping through MySqlHelper.EscapeString, because
 					// backslashes and quotes are treated differently from SQLite. Each branch must
@@ -305,16 +305,16 @@ public sealed partial class MainForm : Form
 	private void AddGroup()
 	{
 		//data validation
-		if(GroupInputBox.Text != null)
+		if(GroupInputBox.Text != string.Empty)
 		{
 			if(Settings.Default.dbType)
 			{
 				try
 				{
-					SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
+					using SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
 					myConn.Open();
 					string sqlstr = StringTable.cfj(-1386623345);
-					SQLiteCommand cmd = new SQLiteCommand();
+					using SQLiteCommand cmd = new SQLiteCommand();
 					cmd.Connection = myConn;
 					cmd.CommandText = sqlstr;
 					// This uses the same parameter name as the entry insert, so the group insert
@@ -334,7 +334,7 @@ public sealed partial class MainForm : Form
 			{
 				try
 				{
-					MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
+					using MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
 					myConn.Open();
 					string sqlstr = StringTable.cfj(-1386623345);
 					MySqlCommand cmd = new MySqlCommand();
@@ -411,7 +411,7 @@ public sealed partial class MainForm : Form
 	private void AddCategory()
 	{
 		//data validation
-		if(CategoryInputBox.Text != null)
+		if(CategoryInputBox.Text != string.Empty)
 		{
 			if(Settings.Default.dbType)
 			{
@@ -423,8 +423,7 @@ public sealed partial class MainForm : Form
 					SQLiteCommand cmd = new SQLiteCommand();
 					cmd.Connection = myConn;
 					cmd.CommandText = sqlstr;
-					// The category text is bound as a parameter. An empty box inserts an empty
-					// string.
+					// The category text is bound as a parameter. An empty box inserts nothing.
 					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), CategoryInputBox.Text.ToString());
 					cmd.ExecuteNonQuery();
 					myConn.Close();
@@ -576,19 +575,19 @@ public sealed partial class MainForm : Form
 	{
 		// Only the first selected row is used, and its key is taken from column 0 of the grid,
 		// whatever header LoadRecordsGrid gave that column.
-		string statementValue = this.RecordsGrid.SelectedRows.Count > 0 ? this.RecordsGrid.SelectedRows[0].Cells[0].Value.ToString() : null;
+		string statementValue = this.RecordsGrid.SelectedRows.Count > 0 ? this.RecordsGrid.SelectedRows[0].Cells[0].Value?.ToString() : null;
 		if(statementValue != null)
 		{
 			if(Settings.Default.dbType)
 			{
 				try
 				{
-					SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
+					using SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
 					myConn.Open();
 					// The row key is text-formatted into the statement, so it is quote-escaped for
 					// SQLite like the list values.
 					string sqlstr = String.Format(StringTable.cfj(-1386623735), statementValue.Replace("'", "''"));
-					SQLiteCommand cmd = new SQLiteCommand();
+					using SQLiteCommand cmd = new SQLiteCommand();
 					cmd.Connection = myConn;
 					cmd.CommandText = sqlstr;
 					cmd.ExecuteNonQuery();
@@ -605,7 +604,7 @@ public sealed partial class MainForm : Form
 			{
 				try
 				{
-					MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
+					using MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
 					myConn.Open();
 					// The row key is escaped for MySQL before it is formatted into the statement.
 					string sqlstr = String.Format(StringTable.cfj(-1386623735), MySqlHelper.EscapeString(statementValue));
@@ -636,10 +635,10 @@ public sealed partial class MainForm : Form
 			{
 				try
 				{
-					SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
+					using SQLiteConnection myConn = new SQLiteConnection(DatabasePath);
 					myConn.Open();
 					string sqlstr = StringTable.cfj(-1386623630);
-					SQLiteCommand cmd = new SQLiteCommand();
+					using SQLiteCommand cmd = new SQLiteCommand();
 					cmd.Connection = myConn;
 					cmd.CommandText = sqlstr;
 					// The primary value shares its parameter name with the other inserts. The
@@ -660,7 +659,7 @@ public sealed partial class MainForm : Form
 			{
 				try
 				{
-					MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
+					using MySqlConnection myConn = new MySqlConnection(MySqlConnectionString);
 					myConn.Open();
 					string sqlstr = StringTable.cfj(-1386623630);
 					MySqlCommand cmd = new MySqlCommand();

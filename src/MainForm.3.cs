@@ -18,10 +18,10 @@ public sealed partial class MainForm : Form
             {
                 try
                 {
-                    var connection = new SQLiteConnection(DatabasePath);
+                    using var connection = new SQLiteConnection(DatabasePath);
                     connection.Open();
                     string query = string.Format(StringTable.Get(-1386623797), selected.Replace("'", "''"));
-                    var command = new SQLiteCommand();
+                    using var command = new SQLiteCommand();
                     command.Connection = connection;
                     command.CommandText = query;
                     command.ExecuteNonQuery();
@@ -39,7 +39,7 @@ public sealed partial class MainForm : Form
             {
                 try
                 {
-                    MySqlConnection connection = new MySqlConnection(MySqlConnectionString);
+                    using MySqlConnection connection = new MySqlConnection(MySqlConnectionString);
                     connection.Open();
                     string query = string.Format(StringTable.Get(-1386623797), MySqlHelper.EscapeString(selected));
                     var command = new MySqlCommand();
@@ -544,7 +544,7 @@ public sealed partial class MainForm : Form
             return true;
         }
 
-        catch (SmtpException ex)
+        catch (Exception ex) when (ex is SmtpException || ex is FormatException)
         {
             MessageBox.Show(StringTable.Get(-1386625604) + ex.ToString(), StringTable.Get(-1386614245), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return false;
@@ -556,10 +556,10 @@ public sealed partial class MainForm : Form
         {
             try
             {
-                var connection = new SQLiteConnection(DatabasePath);
+                using var connection = new SQLiteConnection(DatabasePath);
                 connection.Open();
                 string query = StringTable.Get(-1386625542);
-                var command = new SQLiteCommand();
+                using var command = new SQLiteCommand();
                 command.Connection = connection;
                 command.CommandText = query;
                 command.Parameters.AddWithValue(StringTable.Get(-1386614634), editCodeBox.Text);
@@ -583,7 +583,7 @@ public sealed partial class MainForm : Form
         {
             try
             {
-                MySqlConnection connection = new MySqlConnection(MySqlConnectionString);
+                using MySqlConnection connection = new MySqlConnection(MySqlConnectionString);
                 connection.Open();
                 string query = StringTable.Get(-1386625542);
                 var command = new MySqlCommand();

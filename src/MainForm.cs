@@ -442,7 +442,7 @@ public sealed partial class MainForm : Form
 
     /// <summary>
     /// The hide-add-clear steps that follow share one pattern: AddEntry must run before Clear,
-    /// because it reads EntryInputBox. Empty input is not checked before the add.
+    /// because it reads EntryInputBox. The add itself skips empty input.
     /// </summary>
     private void HideFieldEditorC(object sender, EventArgs e)
     {
@@ -692,12 +692,12 @@ public sealed partial class MainForm : Form
         {
             try
             {
-                SQLiteConnection sqliteconn = new SQLiteConnection(DatabasePath);
+                using SQLiteConnection sqliteconn = new SQLiteConnection(DatabasePath);
                 sqliteconn.Open();
 
 
                 string query = StringTable.Get(-1386614356);
-                SQLiteCommand cmdstring = new SQLiteCommand();
+                using SQLiteCommand cmdstring = new SQLiteCommand();
                 cmdstring.Connection = sqliteconn;
                 cmdstring.CommandText = query;
                 // Values are bound as parameters rather than concatenated into the SQL. All are
@@ -712,8 +712,6 @@ public sealed partial class MainForm : Form
                 cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614529), priceBox.Text.ToString());
                 cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614579), categoryBox.Text.ToString());
                 cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614565), noteBox.Text.ToString());
-                // If ExecuteNonQuery throws, the Close below is skipped and the connection is left
-                // unclosed.
                 cmdstring.ExecuteNonQuery();
 
                 sqliteconn.Close();
@@ -731,7 +729,7 @@ public sealed partial class MainForm : Form
             {
                 // The connection string is read from settings once, in the static initializer. A
                 // later change to the setting is not seen until the next run.
-                MySqlConnection mysqlconn = new MySqlConnection(MySqlConnectionString);
+                using MySqlConnection mysqlconn = new MySqlConnection(MySqlConnectionString);
                 mysqlconn.Open();
 
 
@@ -790,7 +788,7 @@ public sealed partial class MainForm : Form
         {
             try
             {
-                SQLiteConnection sqliteconn = new SQLiteConnection(DatabasePath);
+                using SQLiteConnection sqliteconn = new SQLiteConnection(DatabasePath);
                 sqliteconn.Open();
 
 
@@ -798,7 +796,7 @@ public sealed partial class MainForm : Form
                 // only the last row returned. Column 0 is skipped, and columns 1 to 18 map by
                 // position, so the table's column order must not change.
                 string sql = "SELECT * FROM account";
-                SQLiteCommand sqlLoadqu = new SQLiteCommand(sql, sqliteconn);
+                using SQLiteCommand sqlLoadqu = new SQLiteCommand(sql, sqliteconn);
                 using (SQLiteDataReader readsqlupdt = sqlLoadqu.ExecuteReader())
                 {
                     while (readsqlupdt.Read())
@@ -843,7 +841,7 @@ public sealed partial class MainForm : Form
         {
             try
             {
-                MySqlConnection mysqlconn = new MySqlConnection(MySqlConnectionString);
+                using MySqlConnection mysqlconn = new MySqlConnection(MySqlConnectionString);
                 mysqlconn.Open();
 
 
@@ -901,12 +899,12 @@ public sealed partial class MainForm : Form
         {
             try
             {
-                SQLiteConnection sqliteconn = new SQLiteConnection(DatabasePath);
+                using SQLiteConnection sqliteconn = new SQLiteConnection(DatabasePath);
                 sqliteconn.Open();
 
 
                 string query = StringTable.Get(-1386614753);
-                SQLiteCommand sqldataqu = new SQLiteCommand(query, sqliteconn);
+                using SQLiteCommand sqldataqu = new SQLiteCommand(query, sqliteconn);
                 using (SQLiteDataReader sqldataqur = sqldataqu.ExecuteReader())
                 {
                     while (sqldataqur.Read())
@@ -928,7 +926,7 @@ public sealed partial class MainForm : Form
         {
             try
             {
-                MySqlConnection mysqlconn = new MySqlConnection(MySqlConnectionString);
+                using MySqlConnection mysqlconn = new MySqlConnection(MySqlConnectionString);
                 mysqlconn.Open();
 
 
