@@ -2,44 +2,44 @@
 /// Base of the program's fault records: keeps the category, the message and the source that a
 /// record is given.
 /// </summary>
-internal class n
+internal class FaultBase
 {
-    private eq category;
+    private FaultCategory category;
     private string message;
-    private dr source;
+    private FaultSource source;
 
-    internal void nm(eq value)
+    internal void SetCategory(FaultCategory value)
     {
         category = value;
     }
 
-    internal void nm(string value)
+    internal void SetMessage(string value)
     {
         message = value;
     }
 
-    internal void nm(dr value)
+    internal void SetSource(FaultSource value)
     {
         source = value;
     }
 
-    internal n cpd()
+    internal FaultBase GetFault()
     {
         return this;
     }
 
-    internal string cun()
+    internal string GetMessage()
     {
         return message;
     }
 }
 
 /// <summary>A fault record's category.</summary>
-internal enum eq
+internal enum FaultCategory
 {
 }
 
 /// <summary>Where a fault record comes from.</summary>
-internal class dr
+internal class FaultSource
 {
 }

@@ -1,4 +1,4 @@
-internal sealed class FaultInfo : n
+internal sealed class FaultInfo : FaultBase
 {
     private System.Exception exception;
 
@@ -6,19 +6,17 @@ internal sealed class FaultInfo : n
     {
     }
 
-    // {Factory}
-    internal static FaultInfo Create(string message, dr source, System.Exception innerException)
+    internal static FaultInfo Create(string message, FaultSource source, System.Exception innerException)
     {
         FaultInfo info = new FaultInfo();
-        // Every record made here gets the fixed category (eq)23; the category, message and source
+        // Every record made here gets the fixed category 23; the category, message and source
         // are set through the base class in this order.
-        info.nm((eq)23);
-        info.nm(message);
-        info.nm(source);
+        info.SetCategory((FaultCategory)23);
+        info.SetMessage(message);
+        info.SetSource(source);
         // May be null, since it is stored without a check.
         info.exception = innerException;
-        FaultInfo result = info;
-        return result;
+        return info;
     }
 
     public System.Exception GetException()
@@ -28,6 +26,6 @@ internal sealed class FaultInfo : n
 
     public string GetDescription()
     {
-        return cpd().cun();
+        return GetFault().GetMessage();
     }
 }
