@@ -132,7 +132,7 @@ namespace trackIT {
             this.button_Clear.TabIndex = 3;
             this.button_Clear.Text = "Clear";
             this.button_Clear.UseVisualStyleBackColor = true;
-            this.button_Clear.Click += new System.EventHandler(this.Search_Load);
+            this.button_Clear.Click += new System.EventHandler(this.Button_Clear_Click);
             // 
             // button_Search
             // 
@@ -241,7 +241,7 @@ namespace trackIT {
             this.button_Edit.TabIndex = 4;
             this.button_Edit.Text = "Edit Ticket";
             this.button_Edit.UseVisualStyleBackColor = true;
-            this.button_Edit.Click += new System.EventHandler(this.Button_Delete_Click);
+            this.button_Edit.Click += new System.EventHandler(this.Button_Edit_Click);
             // 
             // label_Orange
             // 
@@ -625,7 +625,7 @@ namespace trackIT {
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.WindowsDefaultBounds;
             this.Text = "Ticket List";
-            this.Load += new System.EventHandler(this.Search_Load1);
+            this.Load += new System.EventHandler(this.TrackListForm_Load);
             this.panel_Header.ResumeLayout(false);
             this.panel_Header.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Search)).EndInit();

@@ -23,20 +23,19 @@ namespace trackIT {
         }
 
         /// <summary>
-        /// This handler is wired to the Clear button. It reloads the full open list and empties the
-        /// search box.
+        /// Reloads the full open list and empties the search box.
         /// </summary>
-        private void Search_Load(object sender, EventArgs e) {
+        private void Button_Clear_Click(object sender, EventArgs e) {
             LoadTracks();
             textBox_Search.Clear();
             textBox_Search.Focus();
         }
 
         /// <summary>
-        /// This is the form's Load handler. A non-empty dbLocation replaces the default SQLite file
-        /// beside the executable, and this must happen before the first LoadTracks.
+        /// A non-empty dbLocation replaces the default SQLite file beside the executable, and this
+        /// must happen before the first LoadTracks.
         /// </summary>
-        private void Search_Load1(object sender, EventArgs e) {
+        private void TrackListForm_Load(object sender, EventArgs e) {
             if (Properties.Settings.Default.dbLocation != string.Empty) {
                 sqliteDbPath = string.Format("Data Source={0};Version=3;new=True;Compress=True", Properties.Settings.Default.dbLocation);
             }
@@ -66,8 +65,8 @@ namespace trackIT {
             DisplayForm.ShowDialog();
         }
 
-        private void Button_Delete_Click(object sender, EventArgs e) {
-            string Ticket_Number = string.Empty;
+        private void Button_Edit_Click(object sender, EventArgs e) {
+            string Ticket_ID = string.Empty;
 
             if (dataGridView_Search.Rows.Count == 0) {
                 MessageBox.Show("Please select ticket to delete", "Note", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -75,12 +74,11 @@ namespace trackIT {
             }
 
             // Cells[0] is "Ticket ID" after the renames. It is passed to the editor as RecordKey.
-            // This handler is wired to the Edit Ticket button.
-            Ticket_Number = dataGridView_Search.SelectedRows[0].Cells[0].Value.ToString();
+            Ticket_ID = dataGridView_Search.SelectedRows[0].Cells[0].Value.ToString();
 
-            TrackingForm DA = new TrackingForm();
-            DA.RecordKey = Ticket_Number;
-            DA.ShowDialog();
+            TrackingForm editor = new TrackingForm();
+            editor.RecordKey = Ticket_ID;
+            editor.ShowDialog();
 
             // The list reloads after the modal editor closes, so edits and newly closed tickets
             // show at once.
@@ -104,7 +102,6 @@ namespace trackIT {
                     sqlConnect.Open();
                     // Only tickets whose status is not "Closed" are listed, capped at 10000 rows.
                     string selectQuery = string.Format("SELECT * FROM tbl_ticket WHERE Ticket_CurrentStatus != '{0}' ORDER BY Ticket_hNumber DESC LIMIT 10000;", "Closed");
-                    SQLiteCommand sqlCommand = new SQLiteCommand(selectQuery, sqlConnect);
                     using SQLiteDataAdapter sqlAdapter = new SQLiteDataAdapter();
                     sqlAdapter.SelectCommand = new SQLiteCommand(selectQuery, sqlConnect);
                     sqlAdapter.Fill(sqlData);
@@ -186,7 +183,6 @@ namespace trackIT {
                     using MySqlConnection sqlConnect = new MySqlConnection(mysqlConnectionString);
                     sqlConnect.Open();
                     string selectQuery = string.Format("SELECT * FROM tbl_ticket WHERE Ticket_CurrentStatus != '{0}' ORDER BY Ticket_hNumber DESC LIMIT 10000;", "Closed");
-                    MySqlCommand sqlCommand = new MySqlCommand(selectQuery, sqlConnect);
                     MySqlDataAdapter sqlAdapter = new MySqlDataAdapter();
                     sqlAdapter.SelectCommand = new MySqlCommand(selectQuery, sqlConnect);
                     sqlAdapter.Fill(sqlData);
@@ -275,7 +271,6 @@ namespace trackIT {
                     // as the @search parameter, wrapped in % so it matches anywhere in the field.
                     // For example, "12" matches "A1234". Empty text matches every non-closed row.
                     string selectQuery = string.Format("SELECT * FROM tbl_ticket WHERE {0} LIKE @search AND Ticket_CurrentStatus != '{1}' ORDER BY Ticket_hNumber DESC LIMIT 10000;", Search_Criteria, "Closed");
-                    SQLiteCommand sqlCommand = new SQLiteCommand(selectQuery, sqlConnect);
                     using SQLiteDataAdapter sqlAdapter = new SQLiteDataAdapter();
                     sqlAdapter.SelectCommand = new SQLiteCommand(selectQuery, sqlConnect);
                     sqlAdapter.SelectCommand.Parameters.AddWithValue("@search", "%" + Search_For + "%");
@@ -349,7 +344,6 @@ namespace trackIT {
                     using MySqlConnection sqlConnect = new MySqlConnection(mysqlConnectionString);
                     sqlConnect.Open();
                     string sqlSelect = string.Format("SELECT * FROM tbl_ticket WHERE {0} LIKE @search AND Ticket_CurrentStatus != 'Closed' ORDER BY Ticket_hNumber DESC LIMIT 10000;", Search_Criteria);
-                    MySqlCommand sqlCommand = new MySqlCommand(sqlSelect, sqlConnect);
                     MySqlDataAdapter sqlAdapter = new MySqlDataAdapter();
                     sqlAdapter.SelectCommand = new MySqlCommand(sqlSelect, sqlConnect);
                     sqlAdapter.SelectCommand.Parameters.AddWithValue("@search", "%" + Search_For + "%");
@@ -421,11 +415,11 @@ namespace trackIT {
             if (dataGridView_Search.SelectedRows.Count == 0) {
                 return;
             }
-            string Ticket_Number = dataGridView_Search.SelectedRows[0].Cells[0].Value.ToString();
+            string Ticket_ID = dataGridView_Search.SelectedRows[0].Cells[0].Value.ToString();
 
-            TrackingForm DA = new TrackingForm();
-            DA.RecordKey = Ticket_Number;
-            DA.ShowDialog();
+            TrackingForm editor = new TrackingForm();
+            editor.RecordKey = Ticket_ID;
+            editor.ShowDialog();
 
             LoadTracks();
         }
