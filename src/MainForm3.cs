@@ -137,13 +137,13 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                using SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
-                mySql.Open();
+                using SQLiteConnection connection = new SQLiteConnection(databaseConnectionString);
+                connection.Open();
                 // Rows with an empty Categories value are left out, so rows that hold only a
                 // subcategory add nothing to this list.
                 string selectCommand = @"SELECT Categories FROM Categories WHERE Categories != '' ORDER BY Categories";
-                using SQLiteCommand conn = new SQLiteCommand(selectCommand, mySql);
-                using (SQLiteDataReader dr = conn.ExecuteReader())
+                using SQLiteCommand command = new SQLiteCommand(selectCommand, connection);
+                using (SQLiteDataReader dr = command.ExecuteReader())
                 {
                     while (dr.Read())
                     {
@@ -151,21 +151,21 @@ public sealed class MainForm3 : Form
                     }
                 }
             }
-            catch (SQLiteException message)
+            catch (SQLiteException ex)
             {
                 MessageBox.Show("Load Categories/Type[SQlite-SQL Error]", "DataBase-Error-SQL[DataLink-SQlite]", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                debuger(message.Message);
+                debuger(ex.Message);
             }
         }
         else
         {
             try
             {
-                using MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
-                mySql.Open();
+                using MySqlConnection connection = new MySqlConnection(mySqlConnectionString);
+                connection.Open();
                 string selectCommand = @"SELECT Categories FROM Categories WHERE Categories != '' ORDER BY Categories";
-                MySqlCommand conn = new MySqlCommand(selectCommand, mySql);
-                using (MySqlDataReader dr = conn.ExecuteReader())
+                MySqlCommand command = new MySqlCommand(selectCommand, connection);
+                using (MySqlDataReader dr = command.ExecuteReader())
                 {
                     while (dr.Read())
                     {
@@ -173,10 +173,10 @@ public sealed class MainForm3 : Form
                     }
                 }
             }
-            catch (MySqlException message)
+            catch (MySqlException ex)
             {
                 MessageBox.Show("Load Categories/Type[SQlite-SQL Error]", "DataBase-Error-SQL[DataLink-SQlite]", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                debuger(message.Message);
+                debuger(ex.Message);
             }
         }
     }
@@ -187,13 +187,13 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                using SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
-                mySql.Open();
+                using SQLiteConnection connection = new SQLiteConnection(databaseConnectionString);
+                connection.Open();
                 // Rows whose subCategories is empty are left out, so an unlinked row drops out of
                 // this list while its category stays in the other.
                 string selectCommand = @"SELECT subCategories FROM Categories WHERE subCategories != '' ORDER BY subCategories";
-                using SQLiteCommand conn = new SQLiteCommand(selectCommand, mySql);
-                using (SQLiteDataReader dr = conn.ExecuteReader())
+                using SQLiteCommand command = new SQLiteCommand(selectCommand, connection);
+                using (SQLiteDataReader dr = command.ExecuteReader())
                 {
                     while (dr.Read())
                     {
@@ -201,21 +201,21 @@ public sealed class MainForm3 : Form
                     }
                 }
             }
-            catch (SQLiteException message)
+            catch (SQLiteException ex)
             {
                 MessageBox.Show("Load Categories/Type[SQlite-SQL Error]", "DataBase-Error-SQL[DataLink-SQlite]", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                debuger(message.Message);
+                debuger(ex.Message);
             }
         }
         else
         {
             try
             {
-                using MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
-                mySql.Open();
+                using MySqlConnection connection = new MySqlConnection(mySqlConnectionString);
+                connection.Open();
                 string selectCommand = @"SELECT subCategories FROM Categories WHERE subCategories != '' ORDER BY subCategories";
-                MySqlCommand conn = new MySqlCommand(selectCommand, mySql);
-                using (MySqlDataReader dr = conn.ExecuteReader())
+                MySqlCommand command = new MySqlCommand(selectCommand, connection);
+                using (MySqlDataReader dr = command.ExecuteReader())
                 {
                     while (dr.Read())
                     {
@@ -223,37 +223,37 @@ public sealed class MainForm3 : Form
                     }
                 }
             }
-            catch (MySqlException message)
+            catch (MySqlException ex)
             {
                 MessageBox.Show("Load Categories/Type[SQlite-SQL Error]", "DataBase-Error-SQL[DataLink-SQlite]", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                debuger(message.Message);
+                debuger(ex.Message);
             }
         }
     }
     private void addCategory()
     {
-        string A = tbCategoryName.Text.ToString();
-        string B = @"Categories";
+        string categoryName = tbCategoryName.Text.ToString();
+        string column = @"Categories";
         if (Settings.Default.dbType)
         {
             try
             {
-                using SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
-                mySql.Open();
-                string Query = "INSERT INTO " + B + " (" + B + ") VALUES ( @" + B + " )";
-                using SQLiteCommand conn = new SQLiteCommand();
-                conn.Connection = mySql;
-                conn.CommandText = Query;
-                conn.Parameters.AddWithValue("@" + B + "", A);
-                conn.Parameters.AddWithValue("@" + "subCategories", B);
+                using SQLiteConnection connection = new SQLiteConnection(databaseConnectionString);
+                connection.Open();
+                string Query = "INSERT INTO " + column + " (" + column + ") VALUES ( @" + column + " )";
+                using SQLiteCommand command = new SQLiteCommand();
+                command.Connection = connection;
+                command.CommandText = Query;
+                command.Parameters.AddWithValue("@" + column, categoryName);
+                command.Parameters.AddWithValue("@subCategories", column);
 
-                conn.ExecuteNonQuery();
-                mySql.Close();
+                command.ExecuteNonQuery();
+                connection.Close();
             }
-            catch (SQLiteException message)
+            catch (SQLiteException ex)
             {
                 MessageBox.Show("Load Categories/Type[SQlite-SQL Error]", "DataBase-Error-SQL[DataLink-SQlite]", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                debuger(message.Message);
+                debuger(ex.Message);
                 // The return skips the reload below, so a failed insert leaves the list as it was.
                 return;
             }
@@ -262,22 +262,22 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                using MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
-                mySql.Open();
-                string Query = "INSERT INTO " + B + " (" + B + ") VALUES ( @" + B + " )";
-                MySqlCommand conn = new MySqlCommand();
-                conn.Connection = mySql;
-                conn.CommandText = Query;
-                conn.Parameters.AddWithValue("@" + B + "", A);
-                conn.Parameters.AddWithValue("@" + "subCategories", B);
+                using MySqlConnection connection = new MySqlConnection(mySqlConnectionString);
+                connection.Open();
+                string Query = "INSERT INTO " + column + " (" + column + ") VALUES ( @" + column + " )";
+                MySqlCommand command = new MySqlCommand();
+                command.Connection = connection;
+                command.CommandText = Query;
+                command.Parameters.AddWithValue("@" + column, categoryName);
+                command.Parameters.AddWithValue("@subCategories", column);
 
-                conn.ExecuteNonQuery();
-                mySql.Close();
+                command.ExecuteNonQuery();
+                connection.Close();
             }
-            catch (MySqlException message)
+            catch (MySqlException ex)
             {
                 MessageBox.Show("Load Categories/Type[SQlite-SQL Error]", "DataBase-Error-SQL[DataLink-SQlite]", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                debuger(message.Message);
+                debuger(ex.Message);
                 return;
             }
         }
@@ -286,42 +286,42 @@ public sealed class MainForm3 : Form
     }
     private void removeFromCategory(string list)
     {
-        string C = string.Empty;
-        string B = string.Empty;
+        string column = string.Empty;
+        string selectedEntry = string.Empty;
         // The list argument must be exactly "Categories" or "subCategories". With any other value
-        // C and B stay empty.
+        // column and selectedEntry stay empty.
         if (list == "Categories")
         {
-            C = @"Categories";
+            column = @"Categories";
             // The caller's SelectedIndex check must run first: with nothing selected, SelectedItem
             // is null and ToString throws.
-            B = listCategories.SelectedItem.ToString();
+            selectedEntry = listCategories.SelectedItem.ToString();
         }
         if (list == "subCategories")
         {
-            C = @"subCategories";
-            B = listSubCategories.SelectedItem.ToString();
+            column = @"subCategories";
+            selectedEntry = listSubCategories.SelectedItem.ToString();
         }
         if (Settings.Default.dbType)
         {
             try
             {
-                using SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
-                mySql.Open();
+                using SQLiteConnection connection = new SQLiteConnection(databaseConnectionString);
+                connection.Open();
                 // The whole row is deleted, so a matching row leaves both lists. That is why both
                 // lists are reloaded after it.
-                string Query = string.Format(@"DELETE FROM Categories WHERE {0} = @selectedEntry", C);
-                using SQLiteCommand conn = new SQLiteCommand();
-                conn.Connection = mySql;
-                conn.CommandText = Query;
-                conn.Parameters.AddWithValue("@selectedEntry", B);
-                conn.ExecuteNonQuery();
-                mySql.Close();
+                string Query = string.Format(@"DELETE FROM Categories WHERE {0} = @selectedEntry", column);
+                using SQLiteCommand command = new SQLiteCommand();
+                command.Connection = connection;
+                command.CommandText = Query;
+                command.Parameters.AddWithValue("@selectedEntry", selectedEntry);
+                command.ExecuteNonQuery();
+                connection.Close();
             }
-            catch (SQLiteException message)
+            catch (SQLiteException ex)
             {
                 MessageBox.Show("Load Categories/Type[SQlite-SQL Error]", "DataBase-Error-SQL[DataLink-SQlite]", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                debuger(message.Message);
+                debuger(ex.Message);
                 return;
             }
         }
@@ -329,20 +329,20 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                using MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
-                mySql.Open();
-                string Query = string.Format(@"DELETE FROM Categories WHERE {0} = @selectedEntry", C);
-                MySqlCommand conn = new MySqlCommand();
-                conn.Connection = mySql;
-                conn.CommandText = Query;
-                conn.Parameters.AddWithValue("@selectedEntry", B);
-                conn.ExecuteNonQuery();
-                mySql.Close();
+                using MySqlConnection connection = new MySqlConnection(mySqlConnectionString);
+                connection.Open();
+                string Query = string.Format(@"DELETE FROM Categories WHERE {0} = @selectedEntry", column);
+                MySqlCommand command = new MySqlCommand();
+                command.Connection = connection;
+                command.CommandText = Query;
+                command.Parameters.AddWithValue("@selectedEntry", selectedEntry);
+                command.ExecuteNonQuery();
+                connection.Close();
             }
-            catch (MySqlException message)
+            catch (MySqlException ex)
             {
                 MessageBox.Show("Load Categories/Type[SQlite-SQL Error]", "DataBase-Error-SQL[DataLink-SQlite]", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                debuger(message.Message);
+                debuger(ex.Message);
                 return;
             }
         }
@@ -356,38 +356,38 @@ public sealed class MainForm3 : Form
     /// </summary>
     private void unlinkCategory(string list)
     {
-        string C = string.Empty;
-        string B = string.Empty;
+        string column = string.Empty;
+        string selectedEntry = string.Empty;
         if (list == "Categories")
         {
-            C = @"Categories";
-            B = listCategories.SelectedItem.ToString();
+            column = @"Categories";
+            selectedEntry = listCategories.SelectedItem.ToString();
         }
         if (list == "subCategories")
         {
-            C = @"subCategories";
-            B = listSubCategories.SelectedItem.ToString();
+            column = @"subCategories";
+            selectedEntry = listSubCategories.SelectedItem.ToString();
         }
         if (Settings.Default.dbType)
         {
             try
             {
-                using SQLiteConnection mySql = new SQLiteConnection(databaseConnectionString);
-                mySql.Open();
+                using SQLiteConnection connection = new SQLiteConnection(databaseConnectionString);
+                connection.Open();
                 // Only subCategories is blanked, never Categories, so the row itself is kept. With
                 // list "Categories", the match is on the rows of the selected category.
-                string Query = string.Format(@"UPDATE Categories SET subCategories = '' WHERE {0} = @selectedEntry", C);
-                using SQLiteCommand conn = new SQLiteCommand();
-                conn.Connection = mySql;
-                conn.CommandText = Query;
-                conn.Parameters.AddWithValue("@selectedEntry", B);
-                conn.ExecuteNonQuery();
-                mySql.Close();
+                string Query = string.Format(@"UPDATE Categories SET subCategories = '' WHERE {0} = @selectedEntry", column);
+                using SQLiteCommand command = new SQLiteCommand();
+                command.Connection = connection;
+                command.CommandText = Query;
+                command.Parameters.AddWithValue("@selectedEntry", selectedEntry);
+                command.ExecuteNonQuery();
+                connection.Close();
             }
-            catch (SQLiteException message)
+            catch (SQLiteException ex)
             {
                 MessageBox.Show("Load Categories/Type[SQlite-SQL Error]", "DataBase-Error-SQL[DataLink-SQlite]", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                debuger(message.Message);
+                debuger(ex.Message);
                 return;
             }
         }
@@ -396,20 +396,20 @@ public sealed class MainForm3 : Form
             try
             {
 
-                using MySqlConnection mySql = new MySqlConnection(mySqlConnectionString);
-                mySql.Open();
-                string Query = string.Format(@"UPDATE Categories SET subCategories = '' WHERE {0} = @selectedEntry", C);
-                MySqlCommand conn = new MySqlCommand();
-                conn.Connection = mySql;
-                conn.CommandText = Query;
-                conn.Parameters.AddWithValue("@selectedEntry", B);
-                conn.ExecuteNonQuery();
-                mySql.Close();
+                using MySqlConnection connection = new MySqlConnection(mySqlConnectionString);
+                connection.Open();
+                string Query = string.Format(@"UPDATE Categories SET subCategories = '' WHERE {0} = @selectedEntry", column);
+                MySqlCommand command = new MySqlCommand();
+                command.Connection = connection;
+                command.CommandText = Query;
+                command.Parameters.AddWithValue("@selectedEntry", selectedEntry);
+                command.ExecuteNonQuery();
+                connection.Close();
             }
-            catch (MySqlException message)
+            catch (MySqlException ex)
             {
                 MessageBox.Show("Load Categories/Type[SQlite-SQL Error]", "DataBase-Error-SQL[DataLink-SQlite]", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                debuger(message.Message);
+                debuger(ex.Message);
                 return;
             }
         }
