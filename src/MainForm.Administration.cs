@@ -77,7 +77,7 @@ public sealed partial class MainForm : Form
                 var command = new SQLiteCommand();
                 command.Connection = connection;
                 command.CommandText = query;
-                command.Parameters.AddWithValue(StringTable.Get(-1386623870), SecondaryInputBox.Text.ToString());
+                command.Parameters.AddWithValue(StringTable.Get(-1386623870), SecondaryInputBox.Text);
                 command.ExecuteNonQuery();
                 connection.Close();
             }
@@ -98,7 +98,7 @@ public sealed partial class MainForm : Form
                 var command = new MySqlCommand();
                 command.Connection = connection;
                 command.CommandText = query;
-                command.Parameters.AddWithValue(StringTable.Get(-1386623870), SecondaryInputBox.Text.ToString());
+                command.Parameters.AddWithValue(StringTable.Get(-1386623870), SecondaryInputBox.Text);
                 command.ExecuteNonQuery();
                 connection.Close();
             }

@@ -204,7 +204,7 @@ public sealed partial class MainForm : Form
 					cmd.CommandText = sqlstr;
 					// The input is bound as a parameter, so quotes in it need no escaping here,
 					// unlike in the delete methods.
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), EntryInputBox.Text.ToString());
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), EntryInputBox.Text);
 					cmd.ExecuteNonQuery();
 					myConn.Close();
 				}
@@ -227,7 +227,7 @@ public sealed partial class MainForm : Form
 					MySqlCommand cmd = new MySqlCommand();
 					cmd.Connection = myConn;
 					cmd.CommandText = sqlstr;
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), EntryInputBox.Text.ToString());
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), EntryInputBox.Text);
 					cmd.ExecuteNonQuery();
 					myConn.Close();
 				}
@@ -319,7 +319,7 @@ public sealed partial class MainForm : Form
 					cmd.CommandText = sqlstr;
 					// This uses the same parameter name as the entry insert, so the group insert
 					// query must use that placeholder.
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), GroupInputBox.Text.ToString());
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), GroupInputBox.Text);
 					cmd.ExecuteNonQuery();
 					myConn.Close();
 				}
@@ -340,7 +340,7 @@ public sealed partial class MainForm : Form
 					MySqlCommand cmd = new MySqlCommand();
 					cmd.Connection = myConn;
 					cmd.CommandText = sqlstr;
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), GroupInputBox.Text.ToString());
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), GroupInputBox.Text);
 					cmd.ExecuteNonQuery();
 					myConn.Close();
 				}
@@ -424,7 +424,7 @@ public sealed partial class MainForm : Form
 					cmd.Connection = myConn;
 					cmd.CommandText = sqlstr;
 					// The category text is bound as a parameter. An empty box inserts nothing.
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), CategoryInputBox.Text.ToString());
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), CategoryInputBox.Text);
 					cmd.ExecuteNonQuery();
 					myConn.Close();
 				}
@@ -445,7 +445,7 @@ public sealed partial class MainForm : Form
 					MySqlCommand cmd = new MySqlCommand();
 					cmd.Connection = myConn;
 					cmd.CommandText = sqlstr;
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), CategoryInputBox.Text.ToString());
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), CategoryInputBox.Text);
 					cmd.ExecuteNonQuery();
 					myConn.Close();
 				}
@@ -530,9 +530,9 @@ public sealed partial class MainForm : Form
 					cmd.CommandText = sqlstr;
 					// The three parameter names must match the placeholders in the insert query.
 					// The values are bound in the order of the first, second and third boxes.
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), FirstValueBox.Text.ToString());
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386623712), SecondValueBox.Text.ToString());
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386623684), ThirdValueBox.Text.ToString());
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), FirstValueBox.Text);
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386623712), SecondValueBox.Text);
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386623684), ThirdValueBox.Text);
 					cmd.ExecuteNonQuery();
 					myConn.Close();
 				}
@@ -553,9 +553,9 @@ public sealed partial class MainForm : Form
 					MySqlCommand cmd = new MySqlCommand();
 					cmd.Connection = myConn;
 					cmd.CommandText = sqlstr;
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), FirstValueBox.Text.ToString());
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386623712), SecondValueBox.Text.ToString());
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386623684), ThirdValueBox.Text.ToString());
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), FirstValueBox.Text);
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386623712), SecondValueBox.Text);
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386623684), ThirdValueBox.Text);
 					cmd.ExecuteNonQuery();
 					myConn.Close();
 				}
@@ -643,8 +643,8 @@ public sealed partial class MainForm : Form
 					cmd.CommandText = sqlstr;
 					// The primary value shares its parameter name with the other inserts. The
 					// secondary value uses a name of its own.
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), this.PrimaryInputBox.Text.ToString());
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386623870), this.SecondaryInputBox.Text.ToString());
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), this.PrimaryInputBox.Text);
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386623870), this.SecondaryInputBox.Text);
 					cmd.ExecuteNonQuery();
 					myConn.Close();
 				}
@@ -665,8 +665,8 @@ public sealed partial class MainForm : Form
 					MySqlCommand cmd = new MySqlCommand();
 					cmd.Connection = myConn;
 					cmd.CommandText = sqlstr;
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), this.PrimaryInputBox.Text.ToString());
-					cmd.Parameters.AddWithValue(StringTable.cfj(-1386623870), this.SecondaryInputBox.Text.ToString());
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386614458), this.PrimaryInputBox.Text);
+					cmd.Parameters.AddWithValue(StringTable.cfj(-1386623870), this.SecondaryInputBox.Text);
 					cmd.ExecuteNonQuery();
 					myConn.Close();
 				}

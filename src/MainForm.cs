@@ -335,7 +335,7 @@ public sealed partial class MainForm : Form
                 // These lines run only after the copy succeeds, so a failed copy leaves the box
                 // cleared and the preview unchanged.
                 imagePathBox.Text = imageDialog.FileName.ToString();
-                previewBox.ImageLocation = imagePathBox.Text.ToString();
+                previewBox.ImageLocation = imagePathBox.Text;
             }
         }
         catch (IOException agr)
@@ -702,16 +702,16 @@ public sealed partial class MainForm : Form
                 cmdstring.CommandText = query;
                 // Values are bound as parameters rather than concatenated into the SQL. All are
                 // sent as text, including the price.
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614458), idBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614446), descriptionBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614623), nameBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614602), sizeBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614649), colorBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614634), codeBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614557), imagePathBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614529), priceBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614579), categoryBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614565), noteBox.Text.ToString());
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614458), idBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614446), descriptionBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614623), nameBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614602), sizeBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614649), colorBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614634), codeBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614557), imagePathBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614529), priceBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614579), categoryBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614565), noteBox.Text);
                 cmdstring.ExecuteNonQuery();
 
                 sqliteconn.Close();
@@ -737,16 +737,16 @@ public sealed partial class MainForm : Form
                 MySqlCommand cmdstring = new MySqlCommand();
                 cmdstring.Connection = mysqlconn;
                 cmdstring.CommandText = query;
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614458), idBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614446), descriptionBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614623), nameBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614602), sizeBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614649), colorBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614634), codeBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614557), imagePathBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614529), priceBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614579), categoryBox.Text.ToString());
-                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614565), noteBox.Text.ToString());
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614458), idBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614446), descriptionBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614623), nameBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614602), sizeBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614649), colorBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614634), codeBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614557), imagePathBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614529), priceBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614579), categoryBox.Text);
+                cmdstring.Parameters.AddWithValue(StringTable.Get(-1386614565), noteBox.Text);
                 cmdstring.ExecuteNonQuery();
 
                 mysqlconn.Close();
@@ -823,7 +823,7 @@ public sealed partial class MainForm : Form
                 }
 
                 // The preview is set from the loaded path. An empty path gives an empty preview.
-                previewBox.ImageLocation = imagePathBox.Text.ToString();
+                previewBox.ImageLocation = imagePathBox.Text;
                 sqliteconn.Close();
 
                 // The status text is set only when the load succeeded; on a database error it
@@ -873,7 +873,7 @@ public sealed partial class MainForm : Form
                     }
                 }
 
-                previewBox.ImageLocation = imagePathBox.Text.ToString();
+                previewBox.ImageLocation = imagePathBox.Text;
                 mysqlconn.Close();
 
                 licenseStatusBox2.Text = StringTable.Get(-1386614778);

@@ -62,7 +62,7 @@ public sealed class MainForm3 : Form
     private void bAddCat_Click(object sender, EventArgs e)
     {
         // Only an exactly empty box is refused. Whitespace-only text passes through to the insert.
-        if (tbCategoryName.Text.ToString() == string.Empty)
+        if (tbCategoryName.Text == string.Empty)
         {
             MessageBox.Show("Please enter a value to add", "Entry Error", MessageBoxButtons.OK,
                 MessageBoxIcon.Warning);
@@ -232,7 +232,7 @@ public sealed class MainForm3 : Form
     }
     private void addCategory()
     {
-        string categoryName = tbCategoryName.Text.ToString();
+        string categoryName = tbCategoryName.Text;
         string column = @"Categories";
         if (Settings.Default.dbType)
         {

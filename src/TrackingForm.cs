@@ -138,7 +138,7 @@ public sealed class TrackingForm : Form
     {
         addStatusHistory();
         setStatusColor();
-        sendNotification(label17.Text.ToString(), 0);
+        sendNotification(label17.Text, 0);
     }
 
     private void button8_Click(object sender, EventArgs e)
@@ -163,8 +163,8 @@ public sealed class TrackingForm : Form
             if (dialogResult == DialogResult.Yes)
             {
                 SendReportForm phw = new SendReportForm();
-                phw.TrackingNumber = label5.Text.ToString();
-                phw.ItemCode = textBox1.Text.ToString();
+                phw.TrackingNumber = label5.Text;
+                phw.ItemCode = textBox1.Text;
                 phw.ShowDialog();
             }
         }
@@ -442,31 +442,31 @@ public sealed class TrackingForm : Form
         }
         string groupName = comboBox13.Text;
         string customerName = comboBox2.Text;
-        string itemName = textBox2.Text.ToString();
+        string itemName = textBox2.Text;
         string category = comboBox1.Text;
         string receiveby = comboBox11.Text;
         int warranty = 0;
-        string issue = richTextBox1.Text.ToString();
+        string issue = richTextBox1.Text;
         int rma = 0;
         int unlocked = 0;
         int backup = 0;
         int cracked = 0;
         int touched = 0;
         int forDiagnostics = 0;
-        string accessories = textBox3.Text.ToString();
+        string accessories = textBox3.Text;
         string technicianName = comboBox7.Text;
-        string partExchange = textBox4.Text.ToString();
+        string partExchange = textBox4.Text;
         string itemGroup = comboBox6.Text;
-        string snlocked = richTextBox5.Text.ToString();
-        string unlockDetails = textBox5.Text.ToString();
+        string snlocked = richTextBox5.Text;
+        string unlockDetails = textBox5.Text;
         string assignedTech = comboBox10.Text;
 
         Thread.CurrentThread.CurrentCulture = new CultureInfo(trackIT.Properties.Settings.Default.dateFormat);
         System.DateTime dt = System.DateTime.Now;
         string today = dt.ToShortDateString();
-        string expectedReturnDate = label15.Text.ToString();
-        string extraDetails = textBox7.Text.ToString();
-        string receiveMethod = textBox6.Text.ToString();
+        string expectedReturnDate = label15.Text;
+        string extraDetails = textBox7.Text;
+        string receiveMethod = textBox6.Text;
 
         if (checkBox1.Checked)
         {
@@ -854,7 +854,7 @@ public sealed class TrackingForm : Form
                 SQLiteConnection cnn = new SQLiteConnection(DatabasePath);
                 cnn.Open();
 
-                string status = label17.Text.ToString();
+                string status = label17.Text;
                 string sql;
 
                 if (status.Contains(StringTable.Get(-1386667463)) == true)
@@ -888,7 +888,7 @@ public sealed class TrackingForm : Form
                 MySqlConnection cnn = new MySqlConnection(MySqlConnectionString);
                 cnn.Open();
 
-                string status = label17.Text.ToString();
+                string status = label17.Text;
                 string sql;
 
                 if (status.Contains(StringTable.Get(-1386667463)) == true)
@@ -1229,13 +1229,13 @@ public sealed class TrackingForm : Form
             {
                 SQLiteConnection cn = new SQLiteConnection(DatabasePath);
                 cn.Open();
-                string sql = string.Format(StringTable.Get(-1386674927), textBox1.Text.ToString());
+                string sql = string.Format(StringTable.Get(-1386674927), textBox1.Text);
                 SQLiteCommand cmd = new SQLiteCommand(sql, cn);
 
                 using (SQLiteDataReader read = cmd.ExecuteReader())
                     while (read.Read())
                     {
-                        parameters.Add(new ReportParameter(StringTable.Get(-1386674864), textBox1.Text.ToString()));
+                        parameters.Add(new ReportParameter(StringTable.Get(-1386674864), textBox1.Text));
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675028), read[1].ToString()));
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675014), read[4].ToString()));
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675064), read[5].ToString()));
@@ -1263,13 +1263,13 @@ public sealed class TrackingForm : Form
             {
                 MySqlConnection cn = new MySqlConnection(MySqlConnectionString);
                 cn.Open();
-                string sql = string.Format(StringTable.Get(-1386674927), textBox1.Text.ToString());
+                string sql = string.Format(StringTable.Get(-1386674927), textBox1.Text);
                 MySqlCommand cmd = new MySqlCommand(sql, cn);
 
                 using (MySqlDataReader read = cmd.ExecuteReader())
                     while (read.Read())
                     {
-                        parameters.Add(new ReportParameter(StringTable.Get(-1386674864), textBox1.Text.ToString()));
+                        parameters.Add(new ReportParameter(StringTable.Get(-1386674864), textBox1.Text));
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675028), read[1].ToString()));
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675014), read[4].ToString()));
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675064), read[5].ToString()));
@@ -1297,14 +1297,14 @@ public sealed class TrackingForm : Form
             {
                 SQLiteConnection cn = new SQLiteConnection(DatabasePath);
                 cn.Open();
-                string sql = string.Format(StringTable.Get(-1386672389), label5.Text.ToString());
+                string sql = string.Format(StringTable.Get(-1386672389), label5.Text);
                 SQLiteCommand cmd = new SQLiteCommand(sql, cn);
 
                 using (SQLiteDataReader read = cmd.ExecuteReader())
                     while (read.Read())
                     {
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675195), read[23].ToString()));
-                        parameters.Add(new ReportParameter(StringTable.Get(-1386675180), label5.Text.ToString()));
+                        parameters.Add(new ReportParameter(StringTable.Get(-1386675180), label5.Text));
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675104), read[24].ToString()));
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675084), read[1].ToString()));
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675133), read[5].ToString()));
@@ -1344,14 +1344,14 @@ public sealed class TrackingForm : Form
             {
                 MySqlConnection cn = new MySqlConnection(MySqlConnectionString);
                 cn.Open();
-                string sql = string.Format(StringTable.Get(-1386672389), label5.Text.ToString());
+                string sql = string.Format(StringTable.Get(-1386672389), label5.Text);
                 MySqlCommand cmd = new MySqlCommand(sql, cn);
 
                 using (MySqlDataReader read = cmd.ExecuteReader())
                     while (read.Read())
                     {
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675195), read[23].ToString()));
-                        parameters.Add(new ReportParameter(StringTable.Get(-1386675180), label5.Text.ToString()));
+                        parameters.Add(new ReportParameter(StringTable.Get(-1386675180), label5.Text));
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675104), read[24].ToString()));
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675084), read[1].ToString()));
                         parameters.Add(new ReportParameter(StringTable.Get(-1386675133), read[5].ToString()));
@@ -1631,8 +1631,8 @@ public sealed class TrackingForm : Form
     private void openNotificationForm(string status, string firstDetail, string secondDetail, string thirdDetail)
     {
         NotificationForm nf = new NotificationForm();
-        nf.TrackingNumber = label5.Text.ToString();
-        nf.ItemCode = textBox1.Text.ToString();
+        nf.TrackingNumber = label5.Text;
+        nf.ItemCode = textBox1.Text;
         nf.Status = status;
         nf.FirstDetail = firstDetail;
         nf.SecondDetail = secondDetail;
@@ -1642,13 +1642,13 @@ public sealed class TrackingForm : Form
 
     private void button2_Click(object sender, EventArgs e)
     {
-        sendNotification(label17.Text.ToString(), 1);
+        sendNotification(label17.Text, 1);
     }
 
     private void button6_Click(object sender, EventArgs e)
     {
         string userId = string.Empty;
-        userId = textBox1.Text.ToString();
+        userId = textBox1.Text;
 
         DetailsDialog allForm = new DetailsDialog();
         allForm.locId = userId;
@@ -1658,7 +1658,7 @@ public sealed class TrackingForm : Form
     private void button7_Click(object sender, EventArgs e)
     {
         userDetails users = new userDetails();
-        users.id = label5.Text.ToString();
+        users.id = label5.Text;
         users.ShowDialog();
     }
 
@@ -1670,11 +1670,11 @@ public sealed class TrackingForm : Form
     private void printLabel()
     {
         LabelPrintForm lpf = new LabelPrintForm();
-        lpf.ThirdText = textBox1.Text.ToString();
-        lpf.FirstText = label5.Text.ToString();
+        lpf.ThirdText = textBox1.Text;
+        lpf.FirstText = label5.Text;
         lpf.FourthText = comboBox7.Text;
-        lpf.FifthText = textBox4.Text.ToString();
-        lpf.SecondText = textBox9.Text.ToString();
+        lpf.FifthText = textBox4.Text;
+        lpf.SecondText = textBox9.Text;
         lpf.ShowDialog();
     }
 
