@@ -347,7 +347,7 @@ public sealed partial class MainForm : Form
 
     }
 
-    private void EditSelectedItem(object sender, EventArgs e)
+    private void OnDeleteTagClick(object sender, EventArgs e)
     {
         // SelectedIndex is -1 when nothing is selected. Without this return, SelectedItem below
         // would be null and ToString would throw.
@@ -367,7 +367,7 @@ public sealed partial class MainForm : Form
 
     }
 
-    private void ShowEditFields(object sender, EventArgs e)
+    private void ShowNewTagFields(object sender, EventArgs e)
     {
         PrimaryInputBox.Visible = true;
         searchActionA.Visible = true;
@@ -381,7 +381,7 @@ public sealed partial class MainForm : Form
     /// Shows only the second input and its button and hides the first, so the user edits just that
     /// field of the selected entry.
     /// </summary>
-    private void BeginEditItem(object sender, EventArgs e)
+    private void BeginEditTag(object sender, EventArgs e)
     {
         if (TagList.SelectedIndex == -1)
         {
@@ -396,7 +396,7 @@ public sealed partial class MainForm : Form
         searchLabelA.Visible = false;
     }
 
-    private void SaveItemEdit(object sender, EventArgs e)
+    private void SaveTagEdit(object sender, EventArgs e)
     {
         if (TagList.SelectedIndex == -1)
         {
@@ -410,7 +410,7 @@ public sealed partial class MainForm : Form
         cancelSearchButton.Visible = false;
     }
 
-    private void CancelItemEdit(object sender, EventArgs e)
+    private void SaveNewTag(object sender, EventArgs e)
     {
 
         // Refuses an empty first field; whitespace-only text is not caught here and is passed on
@@ -434,7 +434,7 @@ public sealed partial class MainForm : Form
 
     }
 
-    private void ShowFieldEditorC(object sender, EventArgs e)
+    private void ShowEntryInput(object sender, EventArgs e)
     {
         EntryInputBox.Visible = true;
         confirmCButton.Visible = true;
@@ -444,7 +444,7 @@ public sealed partial class MainForm : Form
     /// The hide-add-clear steps that follow share one pattern: AddEntry must run before Clear,
     /// because it reads EntryInputBox. The add itself skips empty input.
     /// </summary>
-    private void HideFieldEditorC(object sender, EventArgs e)
+    private void HideEntryInput(object sender, EventArgs e)
     {
         EntryInputBox.Visible = false;
         confirmCButton.Visible = false;
@@ -452,13 +452,13 @@ public sealed partial class MainForm : Form
         EntryInputBox.Clear();
     }
 
-    private void ShowFieldEditorB(object sender, EventArgs e)
+    private void ShowGroupInput(object sender, EventArgs e)
     {
         GroupInputBox.Visible = true;
         confirmBButton.Visible = true;
     }
 
-    private void HideFieldEditorB(object sender, EventArgs e)
+    private void HideGroupInput(object sender, EventArgs e)
     {
         GroupInputBox.Visible = false;
         confirmBButton.Visible = false;
@@ -466,13 +466,13 @@ public sealed partial class MainForm : Form
         GroupInputBox.Clear();
     }
 
-    private void ShowFieldEditorA(object sender, EventArgs e)
+    private void ShowCategoryInput(object sender, EventArgs e)
     {
         CategoryInputBox.Visible = true;
         cancelAButton.Visible = true;
     }
 
-    private void HideFieldEditorA(object sender, EventArgs e)
+    private void HideCategoryInput(object sender, EventArgs e)
     {
         CategoryInputBox.Visible = false;
         cancelAButton.Visible = false;
@@ -517,22 +517,22 @@ public sealed partial class MainForm : Form
 
     }
 
-    private void ShowPanelA(object sender, EventArgs e)
+    private void OnDeleteItemClick(object sender, EventArgs e)
     {
         DeleteItem();
     }
 
-    private void ShowPanelB(object sender, EventArgs e)
+    private void OnDeleteGroupClick(object sender, EventArgs e)
     {
         DeleteGroup();
     }
 
-    private void ShowPanelC(object sender, EventArgs e)
+    private void OnDeleteCategoryClick(object sender, EventArgs e)
     {
         DeleteCategory();
     }
 
-    private void ShowPanelD(object sender, EventArgs e)
+    private void OnDeleteRecordClick(object sender, EventArgs e)
     {
         DeleteRecord();
     }
@@ -561,17 +561,17 @@ public sealed partial class MainForm : Form
         }
     }
 
-    private void HidePanelD(object sender, EventArgs e)
+    private void OnSaveDatabaseSettingsClick(object sender, EventArgs e)
     {
         SaveDatabaseSettings();
     }
 
-    private void ResetPanelA(object sender, EventArgs e)
+    private void OnRestoreDefaultDatabaseClick(object sender, EventArgs e)
     {
         RestoreDefaultDatabase();
     }
 
-    private void ResetPanelB(object sender, EventArgs e)
+    private void OnCreateTableClick(object sender, EventArgs e)
     {
         // CreateTable reads the name box, so the box is cleared only afterwards. The same order
         // holds for DropTable below.
@@ -579,23 +579,23 @@ public sealed partial class MainForm : Form
         createTableNameBox.Clear();
     }
 
-    private void CheckPanelB(object sender, EventArgs e)
+    private void OnBackupDatabaseClick(object sender, EventArgs e)
     {
         BackupDatabase();
     }
 
-    private void HidePanelC(object sender, EventArgs e)
+    private void OnRestoreDatabaseClick(object sender, EventArgs e)
     {
         RestoreDatabase();
     }
 
-    private void ResetPanelC(object sender, EventArgs e)
+    private void OnDropTableClick(object sender, EventArgs e)
     {
         DropTable();
         dropTableNameBox.Clear();
     }
 
-    private void ValidateRegistration(object sender, EventArgs e)
+    private void OnSaveEmailSettingsClick(object sender, EventArgs e)
     {
         // Email settings are saved only after a test message succeeds. If the save fails, nothing
         // further is shown beyond the first message.
@@ -625,12 +625,12 @@ public sealed partial class MainForm : Form
         footerPanel.Visible = themeBox.SelectedIndex == 1;
     }
 
-    private void OnDisplayButtonAClick(object sender, EventArgs e)
+    private void OnRevertUseLabelClick(object sender, EventArgs e)
     {
         useLabelCheck.Checked = Settings.Default.useLabel;
     }
 
-    private void OnDisplayButtonBClick(object sender, EventArgs e)
+    private void OnSaveUseLabelClick(object sender, EventArgs e)
     {
         Settings.Default.useLabel = useLabelCheck.Checked;
         Settings.Default.Save();
