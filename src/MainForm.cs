@@ -48,8 +48,8 @@ public sealed partial class MainForm : Form
     private ErrorProvider errorProvider;
     private OpenFileDialog imageDialog;
     private OpenFileDialog importDialog;
-    private Button backButton;
-    private Button nextButton;
+    private Button showAboutButton;
+    private Button closeButton;
     private TabControl mainTabs;
     private TabPage itemsTab;
     private ComboBox dateFormatBox;
@@ -77,7 +77,7 @@ public sealed partial class MainForm : Form
     private Label detailLabelD;
     private PictureBox previewBox;
     private Label previewLabel;
-    private Button printButton;
+    private Button browseImageButton;
     private Label infoLabelA;
     private Label infoLabelB;
     private Label infoLabelC;
@@ -115,17 +115,17 @@ public sealed partial class MainForm : Form
     private TextBox GroupInputBox;
     private TextBox EntryInputBox;
     private Button newSaveButton;
-    private Button cancelAButton;
-    private Button confirmBButton;
-    private Button confirmCButton;
-    private Button actionButtonA;
-    private Button actionButtonB;
-    private Button actionButtonC;
-    private Button actionButtonD;
-    private Button actionButtonE;
-    private Button actionButtonF;
-    private Button actionButtonG;
-    private Button actionButtonH;
+    private Button addCategoryButton;
+    private Button addGroupButton;
+    private Button addEntryButton;
+    private Button deleteRecordButton;
+    private Button newRecordButton;
+    private Button deleteCategoryButton;
+    private Button newCategoryButton;
+    private Button deleteGroupButton;
+    private Button newGroupButton;
+    private Button deleteItemButton;
+    private Button newEntryButton;
     private Label categoryLabel;
     private ListBox CategoryList;
     private Label typeLabel;
@@ -138,16 +138,16 @@ public sealed partial class MainForm : Form
     private Label itemLabelE;
     private Label itemLabelF;
     private TabPage searchTab;
-    private Button cancelSearchButton;
-    private Button searchButton;
+    private Button saveTagEditButton;
+    private Button editTagButton;
     private Label searchLabelA;
     private Label searchLabelB;
     private TextBox SecondaryInputBox;
     private TextBox PrimaryInputBox;
     private Label searchLabelC;
-    private Button searchActionA;
-    private Button searchActionB;
-    private Button searchActionC;
+    private Button saveNewTagButton;
+    private Button deleteTagButton;
+    private Button newTagButton;
     private Label searchLabelD;
     private ListBox TagList;
     private Panel searchPanel;
@@ -221,8 +221,8 @@ public sealed partial class MainForm : Form
     private Panel displayPanel;
     private Label displayLabelA;
     private Label displayLabelB;
-    private Button displayButtonA;
-    private Button displayButtonB;
+    private Button revertUseLabelButton;
+    private Button saveUseLabelButton;
     private ComboBox languageBox;
     private Label languageLabel;
     private LinkLabel websiteLink;
@@ -370,11 +370,11 @@ public sealed partial class MainForm : Form
     private void ShowNewTagFields(object sender, EventArgs e)
     {
         PrimaryInputBox.Visible = true;
-        searchActionA.Visible = true;
+        saveNewTagButton.Visible = true;
         searchLabelB.Visible = true;
         searchLabelA.Visible = true;
         SecondaryInputBox.Visible = true;
-        cancelSearchButton.Visible = false;
+        saveTagEditButton.Visible = false;
     }
 
     /// <summary>
@@ -390,9 +390,9 @@ public sealed partial class MainForm : Form
         }
 
         SecondaryInputBox.Visible = true;
-        cancelSearchButton.Visible = true;
+        saveTagEditButton.Visible = true;
         PrimaryInputBox.Visible = false;
-        searchActionA.Visible = false;
+        saveNewTagButton.Visible = false;
         searchLabelA.Visible = false;
     }
 
@@ -407,7 +407,7 @@ public sealed partial class MainForm : Form
         // The fields are hidden only after the update call returns, so its result is not checked.
         UpdateSelectedRecord();
         SecondaryInputBox.Visible = false;
-        cancelSearchButton.Visible = false;
+        saveTagEditButton.Visible = false;
     }
 
     private void SaveNewTag(object sender, EventArgs e)
@@ -423,7 +423,7 @@ public sealed partial class MainForm : Form
 
         AddTag();
         PrimaryInputBox.Visible = false;
-        searchActionA.Visible = false;
+        saveNewTagButton.Visible = false;
         searchLabelB.Visible = false;
         searchLabelA.Visible = false;
         SecondaryInputBox.Visible = false;
@@ -437,7 +437,7 @@ public sealed partial class MainForm : Form
     private void ShowEntryInput(object sender, EventArgs e)
     {
         EntryInputBox.Visible = true;
-        confirmCButton.Visible = true;
+        addEntryButton.Visible = true;
     }
 
     /// <summary>
@@ -447,7 +447,7 @@ public sealed partial class MainForm : Form
     private void HideEntryInput(object sender, EventArgs e)
     {
         EntryInputBox.Visible = false;
-        confirmCButton.Visible = false;
+        addEntryButton.Visible = false;
         AddEntry();
         EntryInputBox.Clear();
     }
@@ -455,13 +455,13 @@ public sealed partial class MainForm : Form
     private void ShowGroupInput(object sender, EventArgs e)
     {
         GroupInputBox.Visible = true;
-        confirmBButton.Visible = true;
+        addGroupButton.Visible = true;
     }
 
     private void HideGroupInput(object sender, EventArgs e)
     {
         GroupInputBox.Visible = false;
-        confirmBButton.Visible = false;
+        addGroupButton.Visible = false;
         AddGroup();
         GroupInputBox.Clear();
     }
@@ -469,13 +469,13 @@ public sealed partial class MainForm : Form
     private void ShowCategoryInput(object sender, EventArgs e)
     {
         CategoryInputBox.Visible = true;
-        cancelAButton.Visible = true;
+        addCategoryButton.Visible = true;
     }
 
     private void HideCategoryInput(object sender, EventArgs e)
     {
         CategoryInputBox.Visible = false;
-        cancelAButton.Visible = false;
+        addCategoryButton.Visible = false;
         AddCategory();
         CategoryInputBox.Clear();
     }
