@@ -788,7 +788,7 @@ public sealed partial class MainForm : Form
             if (importDialog.ShowDialog() == DialogResult.OK)
             {
                 dbLocationBox.Clear();
-                dbLocationBox.Text = importDialog.FileName.ToString();
+                dbLocationBox.Text = importDialog.FileName;
             }
         }
 

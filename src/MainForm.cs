@@ -320,8 +320,7 @@ public sealed partial class MainForm : Form
             {
                 imagePathBox.Clear();
 
-                string fname = imageDialog.SafeFileName.ToString();
-                string fnamePath = imageDialog.FileName.ToString();
+                string fnamePath = imageDialog.FileName;
 
                 // String.Format with no arguments returns the combined path unchanged, provided it
                 // contains no braces.
@@ -334,7 +333,7 @@ public sealed partial class MainForm : Form
 
                 // These lines run only after the copy succeeds, so a failed copy leaves the box
                 // cleared and the preview unchanged.
-                imagePathBox.Text = imageDialog.FileName.ToString();
+                imagePathBox.Text = imageDialog.FileName;
                 previewBox.ImageLocation = imagePathBox.Text;
             }
         }
