@@ -119,7 +119,7 @@ public sealed class TrackingForm : Form
         }
 
         textBox1.Focus();
-        getItemnsTable();
+        getItemsTable();
         getCategoryTable();
         getStatusList();
         getTechniciansTable();
@@ -703,7 +703,7 @@ public sealed class TrackingForm : Form
         }
     }
 
-    private void getItemnsTable()
+    private void getItemsTable()
     {
         if (trackIT.Properties.Settings.Default.dbType == true)
         {
