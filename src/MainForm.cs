@@ -153,7 +153,7 @@ public sealed partial class MainForm : Form
     private Panel searchPanel;
     private Label searchLabelE;
     private Label searchLabelF;
-    private TabPage reportTab;
+    private TabPage licenseTab;
     private TextBox licenseStatusBox;
     private TextBox licenseTypeBox;
     private Label reportLabel;
@@ -169,7 +169,7 @@ public sealed partial class MainForm : Form
     private Label reportLabelD;
     private Panel reportPanel;
     private Label reportLabelE;
-    private TabPage licenseTab;
+    private TabPage databaseTab;
     private Button licenseButtonA;
     private Button licenseButtonB;
     private TextBox dropTableNameBox;
@@ -181,7 +181,7 @@ public sealed partial class MainForm : Form
     private Button licenseButtonD;
     private Button licenseButtonE;
     private Label licenseLabelC;
-    private GroupBox licenseGroup;
+    private GroupBox connectionGroup;
     private Button licenseButtonF;
     private Label licenseLabelD;
     private TextBox dbLocationBox;
